@@ -251,7 +251,7 @@ namespace PassWay
 
         static string getCounterSectionReceiveHandled(string source) => source.ToLower();
 
-        static List<ListItem> IsSecuritySafeCriticalValidKeySize(Main form) => form.PushiUIPermissionClipboard;
+        static List<ListItem> IsSecuritySafeCriticalValidKeySize(Main form) => form.ListItems;
 
         static List<ListItem>.Enumerator HaveHourEntryPointCommandLineFile(List<ListItem> items) => items.GetEnumerator();
 
@@ -275,7 +275,7 @@ namespace PassWay
 
         static string GCCollectionModerangeSize(string source) => source.ToLower();
 
-        static List<ListItem> ShortInlineBrTargetgetSetActorAsReferenceWhenCopyingClaimsIdentity(Main form) => form.PushiUIPermissionClipboard;
+        static List<ListItem> ShortInlineBrTargetgetSetActorAsReferenceWhenCopyingClaimsIdentity(Main form) => form.ListItems;
 
         static List<ListItem>.Enumerator CompareProcessArchitecture(List<ListItem> items) => items.GetEnumerator();
 
@@ -304,7 +304,7 @@ namespace PassWay
             getAvailableFreeSpaceTransportHeaders[3] = (nint)(delegate *managed<Main, void>)(&RuntimeConstructorInfoAlreadyInProgress);
         }
 
-        static bool InvalidTimeZoneExceptionConstrainedCopy(Main form) => form.SuspendHebrewValue;
+        static bool InvalidTimeZoneExceptionConstrainedCopy(Main form) => form.stateFlag3;
 
         static FlowLayoutPanel getIsSealedGetEnvironmentVariable(Main form) => form.DataPtrsetLocalizationResources;
 
@@ -373,7 +373,7 @@ namespace PassWay
 
         static Control GetTypeKindTakeOwnership(Control control, Point point) => control.GetChildAtPoint(point);
 
-        static Control opBitwiseOrcoreNewLine(Main form) => form.XNamePreferFairness;
+        static Control opBitwiseOrcoreNewLine(Main form) => form.selectedControl;
 
         static System.Drawing.Color WorkStealingQueueTypeLimitingDeserializationBinder(int Red, int Green, int Blue) => Color.FromArgb(Red, Green, Blue);
 

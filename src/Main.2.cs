@@ -15,17 +15,17 @@ namespace PassWay
         private static unsafe void InitSaveSettingsTable()
         {
             IntegrityStreamMatchAllVersions = new nint[13];
-            IntegrityStreamMatchAllVersions[0] = (nint)(delegate* <Main, bool>)&ExceptionInfoSignalAndWait;
-            IntegrityStreamMatchAllVersions[1] = (nint)(delegate* <Main, GeneratorSettings>)&GetObjectParamPOLICYVIEWLOCALINFORMATION;
-            IntegrityStreamMatchAllVersions[2] = (nint)(delegate* <Main, Guna.UI2.WinForms.Guna2ToggleSwitch>)&GenericInstgetResourceSetType;
-            IntegrityStreamMatchAllVersions[3] = (nint)(delegate* <Guna.UI2.WinForms.Guna2ToggleSwitch, bool>)&DXMNNCloseNamespace;
-            IntegrityStreamMatchAllVersions[4] = (nint)(delegate* <GeneratorSettings, bool, void>)&DPHidden;
-            IntegrityStreamMatchAllVersions[5] = (nint)(delegate* <Main, Guna.UI2.WinForms.Guna2ToggleSwitch>)&getOffsetASSEMBLYFLAGSUNKNOWN;
-            IntegrityStreamMatchAllVersions[6] = (nint)(delegate* <GeneratorSettings, bool, void>)&setIVEnsureCharCapacity;
-            IntegrityStreamMatchAllVersions[7] = (nint)(delegate* <Main, Guna.UI2.WinForms.Guna2ToggleSwitch>)&getClassTypeConcurrentScheduler;
-            IntegrityStreamMatchAllVersions[8] = (nint)(delegate* <GeneratorSettings, bool, void>)&GetTimeSpanRegistryPermissionAccess;
-            IntegrityStreamMatchAllVersions[9] = (nint)(delegate* <Main, Guna.UI2.WinForms.Guna2ToggleSwitch>)&getIsInControlPrincipal;
-            IntegrityStreamMatchAllVersions[10] = (nint)(delegate* <GeneratorSettings, bool, void>)&setTreatControlCAsInputLoadFile;
+            IntegrityStreamMatchAllVersions[0] = (nint)(delegate* <Main, bool>)&GetIsBusy;
+            IntegrityStreamMatchAllVersions[1] = (nint)(delegate* <Main, GeneratorSettings>)&GetSettings;
+            IntegrityStreamMatchAllVersions[2] = (nint)(delegate* <Main, Guna.UI2.WinForms.Guna2ToggleSwitch>)&GetUppercaseToggle;
+            IntegrityStreamMatchAllVersions[3] = (nint)(delegate* <Guna.UI2.WinForms.Guna2ToggleSwitch, bool>)&IsChecked;
+            IntegrityStreamMatchAllVersions[4] = (nint)(delegate* <GeneratorSettings, bool, void>)&SetUppercase;
+            IntegrityStreamMatchAllVersions[5] = (nint)(delegate* <Main, Guna.UI2.WinForms.Guna2ToggleSwitch>)&GetLowercaseToggle;
+            IntegrityStreamMatchAllVersions[6] = (nint)(delegate* <GeneratorSettings, bool, void>)&SetLowercase;
+            IntegrityStreamMatchAllVersions[7] = (nint)(delegate* <Main, Guna.UI2.WinForms.Guna2ToggleSwitch>)&GetNumbersToggle;
+            IntegrityStreamMatchAllVersions[8] = (nint)(delegate* <GeneratorSettings, bool, void>)&SetNumbers;
+            IntegrityStreamMatchAllVersions[9] = (nint)(delegate* <Main, Guna.UI2.WinForms.Guna2ToggleSwitch>)&GetSymbolsToggle;
+            IntegrityStreamMatchAllVersions[10] = (nint)(delegate* <GeneratorSettings, bool, void>)&SetSymbols;
             IntegrityStreamMatchAllVersions[11] = (nint)(delegate* <Main, SettingsManager>)&GetSettingsManager;
             IntegrityStreamMatchAllVersions[12] = (nint)(delegate* <SettingsManager, GeneratorSettings, void>)&SaveSettingsTo;
         }
@@ -34,7 +34,7 @@ namespace PassWay
 
         private static void SaveSettingsTo(SettingsManager a, GeneratorSettings b) => a.SaveSettings(b);
 
-        private static Guna.UI2.WinForms.Guna2ToggleSwitch GetUppercaseSwitch(Main a) => a.ControlBreakArgsInline;
+        private static Guna.UI2.WinForms.Guna2ToggleSwitch GetUppercaseSwitch(Main a) => a.toggleSwitch1;
 
         private static GeneratorSettings GetGeneratorSettings(Main a) => a.CallvirtValidateSlot;
 
@@ -42,15 +42,15 @@ namespace PassWay
 
         private static void SetSwitchChecked(Guna.UI2.WinForms.Guna2ToggleSwitch a, bool b) => a.Checked = b;
 
-        private static Guna.UI2.WinForms.Guna2ToggleSwitch GetLowercaseSwitch(Main a) => a.bodyWithStateAndIndexCgtUn;
+        private static Guna.UI2.WinForms.Guna2ToggleSwitch GetLowercaseSwitch(Main a) => a.toggleSwitch2;
 
         private static bool GetLowercaseUsing(GeneratorSettings a) => a.LowercaseLettersUsing;
 
-        private static Guna.UI2.WinForms.Guna2ToggleSwitch GetNumbersSwitch(Main a) => a.NNGenerics;
+        private static Guna.UI2.WinForms.Guna2ToggleSwitch GetNumbersSwitch(Main a) => a.toggleSwitch3;
 
         private static bool GetNumbersUsing(GeneratorSettings a) => a.NumbersUsing;
 
-        private static Guna.UI2.WinForms.Guna2ToggleSwitch GetSymbolsSwitch(Main a) => a.BinaryObjectStringSpinUntil;
+        private static Guna.UI2.WinForms.Guna2ToggleSwitch GetSymbolsSwitch(Main a) => a.toggleSwitch4;
 
         private static bool GetSymbolsUsing(GeneratorSettings a) => a.SymbolsUsing;
 
@@ -85,15 +85,15 @@ namespace PassWay
 
         private static void ShowGeneratorToast(Main a, ToastType b, string c) => a.ShowToast(b, c);
 
-        private static string GetUppercaseChars(Main a) => a.CreatorGroupServerSidReadString;
+        private static string GetUppercaseChars(Main a) => a.textValue1;
 
         private static string Concat(string a, string b) => a + b;
 
-        private static string GetLowercaseChars(Main a) => a.CallerLineNumberAttributeICspAsymmetricAlgorithm;
+        private static string GetLowercaseChars(Main a) => a.textValue2;
 
-        private static string GetNumberChars(Main a) => a.CultureDataTRACEPROVIDERINSTANCEINFO;
+        private static string GetNumberChars(Main a) => a.textValue3;
 
-        private static string GetSymbolChars(Main a) => a.SystemProfileUnmgd;
+        private static string GetSymbolChars(Main a) => a.textValue4;
 
         private static int GetLength(string a) => a.Length;
 
@@ -155,7 +155,7 @@ namespace PassWay
 
         private static void ShowControl(Control a) => a.Show();
 
-        private static OpenFileDialog GetOpenFileDialog(Main a) => a.LocalApplicationDataResourceFallbackCulture;
+        private static OpenFileDialog GetOpenFileDialog(Main a) => a.openFileDialog;
 
         private static unsafe void InitBrowseTable()
         {
@@ -175,7 +175,7 @@ namespace PassWay
 
         private static bool IsNullOrEmpty(string a) => String.IsNullOrEmpty(a);
 
-        private static Guna.UI2.WinForms.Guna2TextBox GetFilePathTextBox(Main a) => a.MTAFree;
+        private static Guna.UI2.WinForms.Guna2TextBox GetFilePathTextBox(Main a) => a.textBox2;
 
         private static string GetSelectedFileName(FileDialog a) => a.FileName;
 
@@ -213,7 +213,7 @@ namespace PassWay
 
         private static getArrayValueDynamicPartitionerForIList CreateClosure() => new getArrayValueDynamicPartitionerForIList();
 
-        private static List<ListItem> GetListItems(Main a) => a.PushiUIPermissionClipboard;
+        private static List<ListItem> GetListItems(Main a) => a.ListItems;
 
         private static ListItem CreateListItem() => new ListItem();
 
@@ -268,7 +268,7 @@ namespace PassWay
 
         private static void SetText(Control a, string b) => a.Text = b;
 
-        private static Guna.UI2.WinForms.Guna2TextBox GetSecondInputTextBox(Main a) => a.ThreadTransferReceiveHandledOnStart;
+        private static Guna.UI2.WinForms.Guna2TextBox GetSecondInputTextBox(Main a) => a.textBox3;
 
         private static FlowLayoutPanel GetPanel(Main a) => a.DataPtrsetLocalizationResources;
 
@@ -280,7 +280,7 @@ namespace PassWay
 
         private static void ClearLibraryElements(List<LibraryElement> a) => a.Clear();
 
-        private static List<ListItem> GetItemsToClear(Main a) => a.PushiUIPermissionClipboard;
+        private static List<ListItem> GetItemsToClear(Main a) => a.ListItems;
 
         private static void ClearListItems(List<ListItem> a) => a.Clear();
 
@@ -302,7 +302,7 @@ namespace PassWay
 
         private static void SetNewItemPassword(ListItem a, string b) => a.Password = b;
 
-        private static List<ListItem> GetItemsForAdd(Main a) => a.PushiUIPermissionClipboard;
+        private static List<ListItem> GetItemsForAdd(Main a) => a.ListItems;
 
         private static int GetListItemCount(List<ListItem> a) => a.Count;
 

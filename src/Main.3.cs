@@ -1,5 +1,4 @@
 using Guna.UI2.WinForms;
-using Guna.UI2.WinForms.Enums;
 using Newtonsoft.Json;
 using PassWay.Controls;
 using PassWay.Scripts;
@@ -10,7 +9,6 @@ using System.IO;
 using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
-using WinFormsUI.Old.Windows.Forms;
 
 namespace PassWay
 {
@@ -27,7 +25,7 @@ namespace PassWay
             this.SetStyle(ControlStyles.OptimizedDoubleBuffer, true);
             this.UpdateStyles();
 
-            searchTextBox.Text = "";
+            INVOKEKINDFnPtr.Text = "";
             PasswordsText.Text = $"{libraryElements.Count} passwords";
             EditEntryPanel.Visible = false;
             NoEntrySelected.Visible = true;
@@ -91,6 +89,8 @@ namespace PassWay
                 ShowToast(ToastType.Done, "Added to password library.");
             }
 
+            libraryManager.SaveToFile(libraryElements, libraryPassword);
+
             // Update the item list, refresh pages and display current page
             UpdateItemList();
             RefreshButtonIds();
@@ -99,7 +99,6 @@ namespace PassWay
             ShowPage(CurrentPageNumber);
 
             // Overall UI
-            libraryManager.SaveToFile(libraryElements, libraryPassword);
 
             EditEntryPanel.Visible = false;
             WatchEntry.Visible = true;
@@ -117,7 +116,7 @@ namespace PassWay
             EditEntryPanel.Visible = false;
             EditEntrySaveButton.Tag = -1;
 
-            EntryPanel.Controls.Clear();
+            DataPtrsetLocalizationResources.Controls.Clear();
             ShowPage(CurrentPageNumber);
         }
 
@@ -138,6 +137,7 @@ namespace PassWay
                         });
                     }
                 }
+                HidePasswordsIfChosen();
             }
             PasswordsText.Text = $"{libraryElements.Count} passwords";
         }
@@ -181,12 +181,13 @@ namespace PassWay
                     };
                 }
             }
+            else if (ItemCount > 0) pagesRange.Add(Tuple.Create(1, ItemCount));
         }
 
         private void ShowPage(int pageIndex)
         {
             CurrentPageNumber = pageIndex;
-            EntryPanel.Controls.Clear();
+            DataPtrsetLocalizationResources.Controls.Clear();
 
             if (pagesRange.Count == 0)
             {
@@ -214,6 +215,7 @@ namespace PassWay
 
             if (pageIndex > 0 && pageIndex <= pagesRange.Count)
             {
+                RefreshButtonIdsOnPage(pageIndex);
                 List<ListItem> OnPageItems = ListItems.Skip((pageIndex - 1) * ItemsPerPage).Take(ItemsPerPage).ToList();
 
                 for (int i = 0; i < OnPageItems.Count; i++)
@@ -226,6 +228,7 @@ namespace PassWay
                     item.LineNumber = (rangeTuple.Item1 + i);
 
                     Guna2Button EditButton = item.EditButton;
+                    RemoveEventHandlers(EditButton, "Click");
                     EditButton.Click += (sender, e) =>
                     {
                         if (EditButton.Tag is int CurrentRow)
@@ -245,6 +248,7 @@ namespace PassWay
                     };
 
                     Guna2Button RemoveButton = item.RemoveButton;
+                    RemoveEventHandlers(RemoveButton, "Click");
                     RemoveButton.Click += (sender, e) =>
                     {
                         if (RemoveButton.Tag is int CurrentRow)
@@ -261,7 +265,7 @@ namespace PassWay
                             ShowPage(CurrentPageNumber);
                         }
                     };
-                    EntryPanel.Controls.Add(item);
+                    DataPtrsetLocalizationResources.Controls.Add(item);
                 }
             }
         }
@@ -334,7 +338,7 @@ namespace PassWay
 
         private void PerformSearch()
         {
-            string text = searchTextBox.Text;
+            string text = INVOKEKINDFnPtr.Text;
 
             if(text == "") StartingState();
             else
@@ -383,11 +387,11 @@ namespace PassWay
             }
         }
 
-        private void _RemoveToast(ToastNotification Toast)
+        private void _RemoveToast(ToastForm Toast)
         {
             if(Toast.Tag is int Generator)
             {
-                ToastNotification.RemoveFromGenerator(this, Generator);
+                ToastForm.RemoveFromGenerator(this, Generator);
             }
         }
 

@@ -13,20 +13,20 @@ namespace PassWay
 {
     public partial class Main : Form
     {
-        private int borderRadius;
+        private int CornerRadius;
         private int borderSize;
-        private Color borderColor;
+        private Color FrameColor;
         private Color accentColor;
-        private Color secondaryColor;
+        private Color InactiveButtonColor;
         private List<Guna2Button> menuButtons;
-        private int currentTab;
+        private int SelectedIndex;
         private int minPasswordLength;
         private int maxPasswordLength;
-        private GeneratorSettings settings;
-        private SettingsManager settingsManager;
+        private GeneratorSettings CallvirtValidateSlot;
+        private SettingsManager DynamicBasegetToken;
         private LibraryManager libraryManager;
         private bool stateFlag1;
-        private bool stateFlag2;
+        private bool getSecurityRuleSetProcessorArchitecture;
         private string textValue1;
         private string textValue2;
         private string textValue3;
@@ -34,7 +34,7 @@ namespace PassWay
         private string textValue5;
         private string textValue6;
         private int counter;
-        private List<ListItem> listItems;
+        private List<ListItem> ListItems;
         public List<LibraryElement> libraryElements;
         private Control selectedControl;
         private bool stateFlag3;
@@ -53,7 +53,7 @@ namespace PassWay
         private TabPage tabPage2;
         private TabPage tabPage3;
         private Guna2Button button5;
-        private Guna2TextBox textBox1;
+        private Guna2TextBox LunarCalendarInternalOptionsMask;
         private Guna2Button button6;
         private Label label2;
         private Label label3;
@@ -66,9 +66,9 @@ namespace PassWay
         private Guna2ToggleSwitch toggleSwitch3;
         private Label label8;
         private Guna2ToggleSwitch toggleSwitch4;
-        private Guna2TrackBar lengthTrackBar;
+        private Guna2TrackBar CleanUpManagedDatagetOutputEncoding;
         private Label label9;
-        private Guna2TextBox lengthTextBox;
+        private Guna2TextBox getInvariantCultureIgnoreCaseIgnoreSymbols;
         private TabPage tabPage4;
         private Label label10;
         private Label label11;
@@ -80,9 +80,9 @@ namespace PassWay
         private Guna2Button button8;
         private Guna2Button button9;
         private Label label13;
-        private FlowLayoutPanel libraryPanel;
+        private FlowLayoutPanel DataPtrsetLocalizationResources;
         private Label label14;
-        private Guna2TextBox textBox4;
+        private Guna2TextBox INVOKEKINDFnPtr;
         private Label label15;
         private Guna2Button button10;
         private Guna2Button button11;
@@ -104,7 +104,7 @@ namespace PassWay
         private Label label21;
         private Label label22;
         private Label label23;
-        private Guna2ToggleSwitch toggleSwitch5;
+        private Guna2ToggleSwitch EqualToDigestMethod;
         private static nint[] staticTable1;
         private static nint[] accessorTable;
         private static nint[] staticTable2;
@@ -123,45 +123,45 @@ namespace PassWay
         private static nint[] staticTable10;
         private static nint[] staticTable11;
         private static nint[] staticTable12;
-        private static nint[] staticTable13;
-        private static nint[] staticTable14;
-        private static nint[] staticTable15;
-        private static nint[] staticTable16;
-        private static nint[] staticTable17;
-        private static nint[] staticTable18;
-        private static nint[] staticTable19;
+        private static nint[] SafeHeapHandleGetResourceStringUserData;
+        private static nint[] ComparisonResultRuntimeTypeHandle;
+        private static nint[] addProgressChangedCurrentValue;
+        private static nint[] encodergetBuildNumber;
+        private static nint[] DefineDynamicModuleVarArgs;
+        private static nint[] XboxRemotingAssert;
+        private static nint[] CODEBASEURLTypeFilterLevel;
         private static List<Guna2Button>.Enumerator buttonEnumerator;
         private static Point cachedPoint1;
-        private static nint[] staticTable20;
-        private static nint[] staticTable21;
-        private static nint[] staticTable22;
+        private static nint[] SafeArrayRankMismatchExceptionBackground;
+        private static nint[] CompletionFromBaseString;
+        private static nint[] bufferStartMenu;
         private static Main.CSafeHeapHandleCache cachedHandle;
-        private static nint[] staticTable23;
+        private static nint[] getDefinedTypesBindToName;
         private static Main.AreAccessRulesCanonicalIsEnumDefined cachedEntry;
-        private static nint[] staticTable24;
-        private static nint[] staticTable25;
-        private static nint[] staticTable26;
-        private static nint[] staticTable27;
-        private static nint[] staticTable28;
-        private static nint[] staticTable29;
-        private static nint[] staticTable30;
-        private static nint[] staticTable31;
-        private static nint[] staticTable32;
-        private static nint[] staticTable33;
-        private static nint[] staticTable34;
-        private static nint[] staticTable35;
-        private static nint[] staticTable36;
-        private static nint[] staticTable37;
-        private static nint[] staticTable38;
-        private static nint[] staticTable39;
-        private static nint[] staticTable40;
-        private static nint[] staticTable41;
-        private static nint[] staticTable42;
-        private static nint[] staticTable43;
-        private static nint[] staticTable44;
-        private static nint[] staticTable45;
-        private static nint[] staticTable46;
-        private static nint[] staticTable47;
+        private static nint[] BinaryHeaderEnumAsyncStateMachineAttribute;
+        private static nint[] ExceptionMessageEnumUIntTypeInfo;
+        private static nint[] ListSeparatorISoapXsd;
+        private static nint[] RuntimeConstructorInfoGetTypeToken;
+        private static nint[] ReflectionEmitsetMessage;
+        private static nint[] IOUtilWindowsRuntimeDesignerContext;
+        private static nint[] RfcDeriveBytesFunctorComparer;
+        private static nint[] TodayIntPtrTypeInfo;
+        private static nint[] LdlocFromString;
+        private static nint[] getAvailableFreeSpaceTransportHeaders;
+        private static nint[] FindLastIndexDefinition;
+        private static nint[] ResolveFieldgetIsContainer;
+        private static nint[] IntegrityStreamMatchAllVersions;
+        private static nint[] DangerousGetRawExecutionContextgetApplicationActivator;
+        private static nint[] SessionInfoImpersonationQueryResult;
+        private static nint[] getSoapOptionsBleUnS;
+        private static nint[] CompatibleFrameworksSectionAssemblyCompanyAttribute;
+        private static nint[] getStackTracewrittenSoFar;
+        private static nint[] ValidateSlotPOLICYCREATEACCOUNT;
+        private static nint[] IsSystemGetDirectoryNames;
+        private static nint[] BorderTable;
+        private static nint[] ControlBorderTable;
+        private static nint[] FormBorderTable;
+        private static nint[] InvalidateTable;
         private static nint[] staticTable48;
         private static nint[] staticTable49;
         private static nint[] staticTable50;
@@ -225,11 +225,9 @@ namespace PassWay
 
         private static string Concat3(string a, string b, string c) => a + b + c;
 
-        private static void SetControlText(Control a, string b) => a.Text = b;
-
         private static LibraryManager CreateLibraryManager(Main a) => new LibraryManager(a);
 
-        private static void InvokeFormSetup(Main a) => a.CMSASSEMBLYREFERENCEDEPENDENTASSEMBLYFLAGRESOURCEFALLBACKCULTUREINTERNALEventMetadata();
+        private static void InvokeFormSetup(Main a) => a.InitializeComponent();
 
         private static void SetFormBorderStyle(Form a, FormBorderStyle b) => a.FormBorderStyle = b;
 
@@ -239,9 +237,7 @@ namespace PassWay
 
         private static void SetPadding(Control a, Padding b) => a.Padding = b;
 
-        private static Color GetBorderColor(Main a) => a.borderColor;
-
-        private static void SetBackColor(Control a, Color b) => a.BackColor = b;
+        private static Color GetBorderColor(Main a) => a.FrameColor;
 
         private static Panel GetPanel1(Main a) => a.panel1;
 
@@ -253,15 +249,13 @@ namespace PassWay
 
         private static void InvokeStyleSetup(Main a) => a.UIPermissionWindowCreateFloatingDateRule();
 
-        private static int GetCurrentTab(Main a) => a.currentTab;
+        private static int GetCurrentTab(Main a) => a.SelectedIndex;
 
-        private static void InvokeTabSelection(Main a, int b) => a.IAssemblyNameLdvirtftn(b);
-
-        private static SettingsManager GetSettingsManager(Main a) => a.settingsManager;
+        private static void InvokeTabSelection(Main a, int b) => a.SelectMenuItem(b);
 
         private static GeneratorSettings LoadSettings(SettingsManager a) => a.LoadSettings();
 
-        private static GeneratorSettings GetSettings(Main a) => a.settings;
+        private static GeneratorSettings GetSettings(Main a) => a.CallvirtValidateSlot;
 
         private static int GetPasswordLength(GeneratorSettings a) => a.PasswordLength;
 
@@ -273,13 +267,13 @@ namespace PassWay
 
         private static void SetPasswordLength(GeneratorSettings a, int b) => a.PasswordLength = b;
 
-        private static Guna2TrackBar GetLengthTrackBar(Main a) => a.lengthTrackBar;
+        private static Guna2TrackBar GetLengthTrackBar(Main a) => a.CleanUpManagedDatagetOutputEncoding;
 
         private static void SetTrackBarMinimum(Guna2TrackBar a, int b) => a.Minimum = b;
 
         private static void SetTrackBarMaximum(Guna2TrackBar a, int b) => a.Maximum = b;
 
-        private static Guna2TextBox GetLengthTextBox(Main a) => a.lengthTextBox;
+        private static Guna2TextBox GetLengthTextBox(Main a) => a.getInvariantCultureIgnoreCaseIgnoreSymbols;
 
         private static int GetPasswordLength2(GeneratorSettings a) => a.PasswordLength;
 
@@ -307,7 +301,7 @@ namespace PassWay
 
         private static void AddTimerTick(Timer a, EventHandler b) => a.Tick += b;
 
-        private static FlowLayoutPanel GetLibraryPanel(Main a) => a.libraryPanel;
+        private static FlowLayoutPanel GetLibraryPanel(Main a) => a.DataPtrsetLocalizationResources;
 
         private static void SetAutoScroll(ScrollableControl a, bool b) => a.AutoScroll = b;
 
@@ -350,50 +344,31 @@ namespace PassWay
             scodeTokenHasRestrictions();
             getCurrentDomainSuppressMergeCheckAttribute();
             SystemTypeMarshalerSource();
-            getRootCodeGroupBestFitMappingAttribute();
-            SelfReplicatingCMSHASHDIGESTMETHOD();
-            GetSigOfFieldDefRegistrationServices();
-            HResultsEUCJPEncoding();
-            ConvertTimeToUtcOnDeserializingAttribute();
-            MetadataSectionCompatibleFrameworksDataModeInvalidEscape();
-            ConcurrentExclusiveSchedulerPairInfoSoap();
-            PerefProcessingExclusiveTask();
-            LeftToRightOverrideSetLastError();
-            setAsUnknownLdobj();
-            MinorRevisionParallelInvokeEnd();
-            GetNamedPermissionSetsetLocked();
-            getArgCountRecursive();
-            StaticIndexRangePartitionerForArrayTypeAnalysis();
-            ResourceManagerStreamFoundXdrPrimitive();
-            addFirstChanceExceptionApplicationIsolationByRoamingUser();
-            GetValueOrDefaultsetNext();
-            InvalidMetadataException();
-            PrincipalPermissionAttributegetReferenceIdentity();
-            IncreaseBasePriorityCreateInstanceAndUnwrap();
-            TYPEFLAGFPROXYLeapYear();
-            ResourceTypeIdIntSizeSignData();
-            GetOpaqueSETDEFAULTVALUES();
-            GetConnectionInterfaceMethodCall();
-            CountedUtfJsonLPStruct();
-            QuickCacheEntryTypegetIterationCount();
-            ModulessourceBytesToCopy();
-            ArgumentInvalidArrayTypeMACTripleDES();
-            CMSTIMEUNITTYPEDAYSGetFilterAsTuple();
-            CommentPrivateBinPathValue();
-            getCanWriteNativeCalendarName();
-            ShrUnSubOvf();
-            InternalResolveDictionaryBase();
-            ImporterEventKindWarningLevel();
-            BooleanArrayRegistryView();
-            UtcDateTimeRequireHexPrefix();
-            IdentityHolderAcos();
-            NopMscorlibDictionaryKeyCollectionDebugView();
-            LoadHintopExplicit();
-            CreateNewelemdescFunc();
-            VolatileBoolGetDirectories();
-            InvalidAddField();
+            InitSaveSettingsTable();
+            InitLoadSettingsTable();
+            InitCopyTable();
+            InitLoadLibraryTable();
+            InitToastTable();
+            InitBrowseTable();
+            InitLibraryListTable();
+            InitClearTable();
+            InitBorderTable();
+            InitControlBorderTable();
+            InitFormBorderTable();
+            InitInvalidateTable();
+            InitRefreshTable();
+            InitRedrawTable();
+            InitPanelBorderTable();
+            InitUpdateTable();
+            InitDragTable();
+            InitStateTable();
+            InitCloseTable();
+            InitSelectTable();
+            InitActiveButtonTable();
+            InitInactiveButtonTable();
+            InitRunTable();
+            InitRefreshStateTable();
             InitializeAccessorTable();
-            IsMarshalByRefDemand();
         }
 
         private static List<Guna2Button> GetMenuButtons(Main a) => a.menuButtons;
@@ -411,8 +386,6 @@ namespace PassWay
         private static Guna2Button GetButton15(Main a) => a.button15;
 
         private static Main.GetDaysInMonthChangeType CreateNestedState() => new Main.GetDaysInMonthChangeType();
-
-        private static Guna2Button GetButtonAt(List<Guna2Button> a, int b) => a[b];
 
         private static void AddMouseClick(Control a, MouseEventHandler b) => a.MouseClick += b;
 

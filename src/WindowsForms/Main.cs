@@ -27,7 +27,7 @@ namespace PassWay
         {
             if (int.TryParse(getInvariantCultureIgnoreCaseIgnoreSymbols.Text, out int length))
             {
-                if (length > PrimitiveValuesemaphoreLockTask || length < CurrentCultureIgnoreCaseCanon)
+                if (length > maxPasswordLength || length < minPasswordLength)
                 {
                     getInvariantCultureIgnoreCaseIgnoreSymbols.Text = CleanUpManagedDatagetOutputEncoding.Value.ToString();
                 }

@@ -39,5 +39,19 @@ namespace PassWay.Scripts
                 return defaultSettings;
             }
         }
+
+        /// <summary>
+        /// The generator settings of a first start: every character set on, the default length.
+        /// </summary>
+        public GeneratorSettings CreateDefaultSettings()
+        {
+            return new GeneratorSettings
+            {
+                UppercaseLettersUsing = true,
+                LowercaseLettersUsing = true,
+                NumbersUsing = true,
+                SymbolsUsing = true
+            };
+        }
     }
 }

@@ -113,7 +113,7 @@ namespace PassWay
         private static int GetFormCornerRadius(Main main) => main.CornerRadius;
         private static Graphics GetFormPaintGraphics(PaintEventArgs e) => e.Graphics;
         private static Color GetFrameColor(Main main) => main.FrameColor;
-        private static int GetBorderThickness(Main main) => main.BorderThickness;
+        private static int GetBorderThickness(Main main) => main.borderSize;
         private static void DrawFormBorder(Main main, Form form, float radius, Graphics graphics, Color color, float thickness) => main.DrawFormFrame(form, radius, graphics, color, thickness);
 
         private static unsafe void InitFormBorderTable()
@@ -154,9 +154,9 @@ namespace PassWay
 
         private static Graphics GetPanelGraphics(PaintEventArgs e) => e.Graphics;
         private static void SetPanelSmoothingMode(Graphics graphics, SmoothingMode mode) => graphics.SmoothingMode = mode;
-        private static Panel GetMainPanel(Main main) => main.PnlMain;
+        private static Panel GetMainPanel(Main main) => main.panel1;
         private static int GetPanelCornerRadius(Main main) => main.CornerRadius;
-        private static int GetPanelBorderThickness(Main main) => main.BorderThickness;
+        private static int GetPanelBorderThickness(Main main) => main.borderSize;
         private static Graphics GetPanelPaintGraphics(PaintEventArgs e) => e.Graphics;
         private static Color GetPanelFrameColor(Main main) => main.FrameColor;
         private static void DrawPanelBorder(Main main, Control control, float radius, Graphics graphics, Color color) => main.DrawControlBorder(control, radius, graphics, color);
@@ -221,9 +221,8 @@ namespace PassWay
         }
 
         private static int GetActiveIndex(Main main) => main.SelectedIndex;
-        private static List<Guna2Button> GetMenuButtons(Main main) => main.MenuButtons;
         private static Guna2Button GetButtonAt(List<Guna2Button> buttons, int index) => buttons[index];
-        private static Color GetActiveButtonColor(Main main) => main.ActiveButtonColor;
+        private static Color GetActiveButtonColor(Main main) => main.accentColor;
         private static void SetBackColor(Control control, Color color) => control.BackColor = color;
 
         private static unsafe void InitActiveButtonTable()
@@ -237,7 +236,7 @@ namespace PassWay
         }
 
         private static int GetCurrentIndex(Main main) => main.SelectedIndex;
-        private static List<Guna2Button> GetButtonList(Main main) => main.MenuButtons;
+        private static List<Guna2Button> GetButtonList(Main main) => main.menuButtons;
         private static Guna2Button GetButtonByIndex(List<Guna2Button> buttons, int index) => buttons[index];
         private static Color GetInactiveButtonColor(Main main) => main.InactiveButtonColor;
         private static void SetButtonBackColor(Control control, Color color) => control.BackColor = color;
@@ -252,7 +251,7 @@ namespace PassWay
             InactiveButtonTable[4] = (nint)(delegate*<Control, Color, void>)(&SetButtonBackColor);
         }
 
-        private static List<Guna2Button> GetAllMenuButtons(Main main) => main.MenuButtons;
+        private static List<Guna2Button> GetAllMenuButtons(Main main) => main.menuButtons;
         private static List<Guna2Button>.Enumerator GetButtonEnumerator(List<Guna2Button> buttons) => buttons.GetEnumerator();
         private static Guna2Button GetCurrentButton(ref List<Guna2Button>.Enumerator enumerator) => enumerator.Current;
         private static Color GetDefaultButtonColor(Main main) => main.InactiveButtonColor;
@@ -262,14 +261,14 @@ namespace PassWay
         private static int GetIndicatorIndex(Main main) => main.SelectedIndex;
         private static Guna2Button GetIndexedButton(List<Guna2Button> buttons, int index) => buttons[index];
         private static Color GetHighlightColor(Main main) => main.FrameColor;
-        private static Panel GetIndicatorPanel(Main main) => main.PnlIndicator;
+        private static Panel GetIndicatorPanel(Main main) => main.panel3;
         private static Guna2Button GetMenuButtonAt(List<Guna2Button> buttons, int index) => buttons[index];
         private static Point GetControlLocation(Control control) => control.Location;
         private static int GetPointY(ref Point point) => point.Y;
         private static Point CreatePoint(int x, int y) => new Point(x, y);
         private static void SetLocation(Control control, Point location) => control.Location = location;
         private static void BringControlToFront(Control control) => control.BringToFront();
-        private static TabControl2 GetTabController(Main main) => main.TabController;
+        private static TabControl2 GetTabController(Main main) => main.tabControl;
         private static void SelectTabPage(TabControl tabControl, int index) => tabControl.SelectTab(index);
 
         private static void RunUpdate(Main main) => main.UpdateState();
@@ -288,16 +287,15 @@ namespace PassWay
             RefreshStateTable[0] = (nint)(delegate*<Main, void>)(&RunRefresh);
         }
 
-        private static bool GetIsBusy(Main main) => main.IsBusy;
-        private static GeneratorSettings GetSettings(Main main) => main.Settings;
-        private static Guna2ToggleSwitch GetUppercaseToggle(Main main) => main.ToggleUppercase;
+        private static bool GetIsBusy(Main main) => main.stateFlag1;
+        private static Guna2ToggleSwitch GetUppercaseToggle(Main main) => main.toggleSwitch1;
         private static bool IsChecked(Guna2ToggleSwitch toggle) => toggle.Checked;
         private static void SetUppercase(GeneratorSettings settings, bool value) => settings.UppercaseLettersUsing = value;
-        private static Guna2ToggleSwitch GetLowercaseToggle(Main main) => main.ToggleLowercase;
+        private static Guna2ToggleSwitch GetLowercaseToggle(Main main) => main.toggleSwitch2;
         private static void SetLowercase(GeneratorSettings settings, bool value) => settings.LowercaseLettersUsing = value;
-        private static Guna2ToggleSwitch GetNumbersToggle(Main main) => main.ToggleNumbers;
+        private static Guna2ToggleSwitch GetNumbersToggle(Main main) => main.toggleSwitch3;
         private static void SetNumbers(GeneratorSettings settings, bool value) => settings.NumbersUsing = value;
-        private static Guna2ToggleSwitch GetSymbolsToggle(Main main) => main.ToggleSymbols;
+        private static Guna2ToggleSwitch GetSymbolsToggle(Main main) => main.toggleSwitch4;
         private static void SetSymbols(GeneratorSettings settings, bool value) => settings.SymbolsUsing = value;
     }
 }
