@@ -595,12 +595,12 @@ namespace PassWay
             {
                 libraryElements = libraryManager.LoadFromFile(libraryFile, libraryPassword);
                 BuildLibraryList();
-                CreatePaging();
-                ShowPage(CurrentPageNumber);
-                HidePasswordsIfChosen();
             }
             else
                 ShowToast(ToastType.Error, "This password does not open the library.");
+            CreatePaging();
+            ShowPage(CurrentPageNumber);
+            HidePasswordsIfChosen();
             PasswordsText.Text = $"{libraryElements.Count} passwords";
         }
 

@@ -43,7 +43,7 @@ namespace PassWay
                 button.FlatStyle = FlatStyle.Flat;
                 button.BackColor = Color.FromArgb(49, 179, 252);
             }
-            if (control is TextBoxBase || control is ScrollableControl)
+            if (control is TextBoxBase || control is FlowLayoutPanel)
                 control.BackColor = Color.FromArgb(37, 37, 56);
             return control;
         }
@@ -63,11 +63,11 @@ namespace PassWay
             button12 = Place(new Guna2Button(), "button12", "Add entry", 10, 190, 170, 42);
             button3 = Place(new Guna2Button(), "button3", "Settings", 10, 240, 170, 42);
             button15 = Place(new Guna2Button(), "button15", "About", 10, 290, 170, 42);
-            panel3 = Place(new Panel { BackColor = Color.FromArgb(49, 179, 252) }, "panel3", "", 0, 90, 5, 42);
+            panel3 = Place(new Panel { BackColor = Color.White }, "panel3", "", 0, 90, 5, 42);
             panel2.Controls.AddRange(new Control[] { label1, button2, button4, button12, button3, button15, panel3 });
             button1 = Place(new Guna2Button { Anchor = AnchorStyles.Top | AnchorStyles.Right }, "button1", "X", 958, 6, 34, 28);
 
-            tabControl = Place(new TabControl2 { Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right }, "tabControl", "", 200, 40, 790, 650);
+            tabControl = Place(new TabControl2 { Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right, Appearance = TabAppearance.FlatButtons, ItemSize = new Size(0, 1), SizeMode = TabSizeMode.Fixed }, "tabControl", "", 200, 40, 790, 650);
             tabPage1 = Place(new TabPage { BackColor = PageColor }, "tabPage1", "Generator", 0, 0, 780, 620);
             tabPage2 = Place(new TabPage { BackColor = PageColor }, "tabPage2", "Settings", 0, 0, 780, 620);
             tabPage3 = Place(new TabPage { BackColor = PageColor }, "tabPage3", "", 0, 0, 780, 620);

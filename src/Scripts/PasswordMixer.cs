@@ -42,15 +42,9 @@ namespace PassWay.Scripts
 
         private static int Next(RandomNumberGenerator random, int count)
         {
-            byte[] buffer = new byte[4];
-            uint limit = uint.MaxValue - uint.MaxValue % (uint)count;
-            uint value;
-            do
-            {
-                random.GetBytes(buffer);
-                value = BitConverter.ToUInt32(buffer, 0);
-            } while (value >= limit);
-            return (int)(value % (uint)count);
+            byte[] buffer = new byte[8];
+            random.GetBytes(buffer);
+            return (int)(BitConverter.ToUInt64(buffer, 0) % (ulong)count);
         }
     }
 }

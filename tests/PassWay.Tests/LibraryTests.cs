@@ -18,20 +18,21 @@ namespace PassWay.Tests
             Assert.Equal("0 passwords", Get<Label>("PasswordsText").Text);
             Assert.False(File.Exists(LibraryFile));
 
-            Add("mail");
+            Add("mail", "bank", "shop", "work");
             string stored = Encoding.UTF8.GetString(File.ReadAllBytes(LibraryFile));
             Assert.DoesNotContain("mail", stored);
             Assert.DoesNotContain("pw-mail", stored);
 
             Start();
+            Open("secret");
+            Assert.Equal(new[] { "mail", "bank", "shop" }, Shown().Select(item => item.PasswordName));
+            Assert.Equal("pw-mail", Shown()[0].Password);
+
             Open("wrong");
-            Assert.Equal(new[] { "This password does not open the library." }, ToastMessages());
+            Assert.Contains("This password does not open the library.", ToastMessages());
             Assert.Empty(form.libraryElements);
             Assert.Empty(Shown());
-
-            Open("secret");
-            Assert.Equal(new[] { "mail" }, Shown().Select(item => item.PasswordName));
-            Assert.Equal("pw-mail", Shown()[0].Password);
+            Assert.Empty(Get<FlowLayoutPanel>("PageRangeFlowLayoutPanel").Controls);
         }
 
         [Fact]
