@@ -588,7 +588,7 @@ namespace PassWay
         /// <summary>
         /// Loads the library again: the view cleared, then the entries of the file listed page by page.
         /// </summary>
-        private unsafe void getTaggetProcessorCount()
+        private void getTaggetProcessorCount()
         {
             ClearLibraryView();
             if (libraryManager.IsValidFile(libraryPassword))
@@ -604,7 +604,7 @@ namespace PassWay
             PasswordsText.Text = $"{libraryElements.Count} passwords";
         }
 
-        private unsafe void OpenLibrary(nint[] table)
+        private void OpenLibrary(nint[] table)
         {
             libraryFile = textBox2.Text;
             libraryPassword = textBox3.Text;
@@ -682,7 +682,7 @@ namespace PassWay
             PasswordHidden.Checked = element.PasswordHidden;
         }
 
-        private unsafe void arrayIndexTokenInformationClass(int index)
+        private void arrayIndexTokenInformationClass(int index)
         {
             libraryElements.RemoveAt(index);
             libraryManager.SaveToFile(libraryElements, libraryPassword);

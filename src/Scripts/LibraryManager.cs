@@ -38,7 +38,8 @@ namespace PassWay.Scripts
         }
 
         /// <summary>
-        /// True when the library file opens with this password, or does not exist yet (a new library).
+        /// True when the library file opens with this password, or does not exist yet (a new library);
+        /// false for a wrong password or a file that is no library.
         /// </summary>
         public bool IsValidFile(string password)
         {
@@ -52,6 +53,10 @@ namespace PassWay.Scripts
                 return false;
             }
             catch (JsonException)
+            {
+                return false;
+            }
+            catch (System.ArgumentException)
             {
                 return false;
             }

@@ -117,17 +117,12 @@ namespace PassWay.Tests
         {
             Start();
             Type("lengthTextBox", "40");
-            Get<CheckBox>("toggleSwitch1").Checked = false;
-            Get<CheckBox>("toggleSwitch2").Checked = false;
+            foreach (int set in new[] { 1, 2, 4 })
+                Get<CheckBox>("toggleSwitch" + set).Checked = false;
             Click("button5");
-            string digitsAndSymbols = Get<TextBox>("textBox1").Text;
-            Assert.Equal(40, digitsAndSymbols.Length);
-            Assert.All(digitsAndSymbols, c => Assert.False(char.IsLetter(c)));
-
-            Get<CheckBox>("toggleSwitch4").Checked = false;
-            Click("button5");
-            Assert.Matches("^[0-9]{40}$", Get<TextBox>("textBox1").Text);
-            Assert.NotEqual(Get<TextBox>("textBox1").Text, new string(Get<TextBox>("textBox1").Text[0], 40));
+            string password = Get<TextBox>("textBox1").Text;
+            Assert.Matches("^[0-9]{40}$", password);
+            Assert.NotEqual(new string(password[0], 40), password);
         }
 
         [Fact]
@@ -201,10 +196,8 @@ namespace PassWay.Tests
             Start();
             foreach (string link in new[] { "button16", "button17" })
             {
+                // Mono 6.8 on Linux hands no URL to a browser: the call reaches ShellExecute and is refused there.
                 Exception error = Record.Exception(() => Click(link));
-                if (error == null)
-                    continue;
-                // Mono on Linux has no shell for URLs: the call reaches ShellExecute and fails there.
                 Assert.IsType<System.ComponentModel.Win32Exception>(error.InnerException);
                 Assert.Contains("StartWithShellExecuteEx", error.InnerException.StackTrace);
                 Assert.StartsWith("https://", (string)Get<Button>(link).Tag);

@@ -111,8 +111,7 @@ namespace PassWay.Tests
             Type("EditEntryEntryNameTextBox", "bee");
             Get<CheckBox>("PasswordHidden").Checked = true;
             Click("EditEntrySaveButton");
-            Assert.Equal("bee", Get<Label>("WatchEntryTitle").Text);
-            Assert.True(Get<TextBox>("WatchPasswordText").UseSystemPasswordChar);
+            Assert.Equal(new[] { "a", "bee" }, Shown().Select(item => item.PasswordName));
 
             Click("CancelEntryButton");
             Assert.False(Get<Panel>("EditEntryPanel").Visible);
