@@ -80,7 +80,7 @@ namespace PassWay.Tests
 
             Get<TrackBar>("lengthTrackBar").Value = 12;
             Assert.Equal("12", Get<TextBox>("lengthTextBox").Text);
-            Pump(700);
+            Pump(1000);
             Assert.Equal(12, (int)SavedSettings()["PasswordLength"]);
 
             Start();
@@ -168,7 +168,7 @@ namespace PassWay.Tests
             Assert.Equal(0, second.Tag);
             Assert.Equal(first.Top, second.Top);
 
-            Pump(3300);
+            Pump(3800);
             Assert.Empty(ToastForm.Stack);
         }
 

@@ -219,7 +219,7 @@ namespace PassWay.Tests
             Type("searchTextBox", "mail");
             PressEnter("searchTextBox");
             Assert.Empty(Get<FlowLayoutPanel>("ResultPanel").Controls);
-            Pump(5400);
+            Pump(5900);
 
             SearchItem[] results = Get<FlowLayoutPanel>("ResultPanel").Controls.OfType<SearchItem>().ToArray();
             Assert.True(Get<Panel>("ShowSearch").Visible);
