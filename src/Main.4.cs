@@ -29,6 +29,7 @@ namespace PassWay
         private static nint[] InactiveButtonTable;
         private static nint[] RunTable;
         private static nint[] RefreshStateTable;
+
         public string libraryFile;
         private string libraryPassword;
 
@@ -1089,6 +1090,7 @@ namespace PassWay
             DataPtrsetLocalizationResources.AllowDrop = true;
         }
 
+        // The types of Main.cs's static fields cachedState1, cachedState2, cachedHandle and cachedEntry.
         private sealed class SuppressUnmanagedCodeSecurityAttributeSaturday
         {
         }
