@@ -17,6 +17,7 @@ namespace PassWay
         private int ItemsPerPage = 3;
         private int CurrentPageNumber = 1;
         private List<Tuple<int, int>> pagesRange = new List<Tuple<int, int>>();
+        private System.Windows.Forms.Timer searchTimer;
 
         private void PassWay_Load(object sender, EventArgs e)
         {
@@ -95,7 +96,9 @@ namespace PassWay
             UpdateItemList();
             RefreshButtonIds();
 
+            int page = CurrentPageNumber;
             CreatePaging();
+            CurrentPageNumber = Math.Max(1, Math.Min(page, pagesRange.Count));
             ShowPage(CurrentPageNumber);
 
             // Overall UI
@@ -145,6 +148,7 @@ namespace PassWay
         private void CreatePaging()
         {
             pagesRange.Clear();
+            while (PageRangeFlowLayoutPanel.Controls.Count > 0) PageRangeFlowLayoutPanel.Controls[0].Dispose();
             PageRangeFlowLayoutPanel.Controls.Clear();
 
             int ItemCount = ListItems.Count;
@@ -261,7 +265,9 @@ namespace PassWay
                             UpdateItemList();
                             RefreshButtonIds();
 
+                            int page = CurrentPageNumber;
                             CreatePaging();
+                            CurrentPageNumber = Math.Max(1, Math.Min(page, pagesRange.Count));
                             ShowPage(CurrentPageNumber);
                         }
                     };
@@ -339,6 +345,7 @@ namespace PassWay
         private void PerformSearch()
         {
             string text = INVOKEKINDFnPtr.Text;
+            searchTimer?.Dispose();
 
             if(text == "") StartingState();
             else
@@ -347,6 +354,7 @@ namespace PassWay
                 int milliseconds = seconds * 1000;
 
                 System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer();
+                searchTimer = timer;
 
                 timer.Interval = milliseconds;
                 timer.Tick += (sender, e) =>
@@ -382,6 +390,7 @@ namespace PassWay
 
                     HideShowToast(true);
                     timer.Stop();
+                    timer.Dispose();
                 };
                 timer.Start();
             }

@@ -1031,7 +1031,7 @@ namespace PassWay
 
         /// <summary>
         /// Removes every handler of the control's event, through the private event list of Component
-        /// (the key is Control.EventClick on .NET and Control.ClickEvent on Mono).
+        /// (the key is Control.EventClick on .NET Framework, Control.ClickEvent on Mono and Control.s_clickEvent on .NET).
         /// </summary>
         private static unsafe void RemoveEventHandlers(Control control, string eventName)
         {
@@ -1048,7 +1048,8 @@ namespace PassWay
             var getField = (delegate*<Type, string, BindingFlags, FieldInfo>)t[8];
             Type controlType = getType(typeof(Control).TypeHandle);
             FieldInfo key = getField(controlType, concat("Event", eventName), BindingFlags.NonPublic | BindingFlags.Static)
-                ?? getField(controlType, concat(eventName, "Event"), BindingFlags.NonPublic | BindingFlags.Static);
+                ?? getField(controlType, concat(eventName, "Event"), BindingFlags.NonPublic | BindingFlags.Static)
+                ?? getField(controlType, $"s_{char.ToLowerInvariant(eventName[0])}{eventName.Substring(1)}Event", BindingFlags.NonPublic | BindingFlags.Static);
             object keyValue = ((delegate*<FieldInfo, object, object>)t[9])(key, null);
             Delegate handlers = ((delegate*<EventHandlerList, object, Delegate>)t[10])(list, keyValue);
             if (handlers != null)

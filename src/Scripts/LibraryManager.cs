@@ -76,7 +76,7 @@ namespace PassWay.Scripts
             {
                 aes.IV = iv;
                 byte[] json = aes.CreateDecryptor().TransformFinalBlock(data, 32, data.Length - 32);
-                return JsonConvert.DeserializeObject<List<LibraryElement>>(Encoding.UTF8.GetString(json));
+                return JsonConvert.DeserializeObject<List<LibraryElement>>(Encoding.UTF8.GetString(json)) ?? new List<LibraryElement>();
             }
         }
 

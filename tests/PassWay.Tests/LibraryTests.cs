@@ -33,6 +33,11 @@ namespace PassWay.Tests
             Assert.Empty(form.libraryElements);
             Assert.Empty(Shown());
             Assert.Empty(Get<FlowLayoutPanel>("PageRangeFlowLayoutPanel").Controls);
+
+            new PassWay.Scripts.LibraryManager(form).SaveToFile(null, "secret");
+            Open("secret");
+            Assert.Equal("0 passwords", Get<Label>("PasswordsText").Text);
+            Assert.Empty(form.libraryElements);
         }
 
         [Fact]

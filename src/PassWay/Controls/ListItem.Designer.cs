@@ -12,7 +12,7 @@ namespace PassWay.Controls
         public string PasswordName
         {
             get { return ItemName; }
-            set { ItemName = value; nameLabel.Text = value; }
+            set { ItemName = value; nameLabel.Text = lineNumber > 0 ? lineNumber + ". " + value : value; }
         }
 
         public string Password
