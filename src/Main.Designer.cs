@@ -78,12 +78,12 @@ namespace PassWay
 
             // Generator page
             label2 = Title("label2", "Password generator");
-            LunarCalendarInternalOptionsMask = Place(new Guna2TextBox { Font = new Font(FontFamily.GenericMonospace, 12f) }, "textBox1", "", 20, 60, 540, 30);
+            textBox1 = Place(new Guna2TextBox { Font = new Font(FontFamily.GenericMonospace, 12f) }, "textBox1", "", 20, 60, 540, 30);
             button5 = Place(new Guna2Button(), "button5", "Generate", 570, 58, 90, 34);
             button6 = Place(new Guna2Button(), "button6", "Copy", 670, 58, 80, 34);
             label9 = Place(new Label(), "label9", "Length", 20, 112, 200, 22);
-            CleanUpManagedDatagetOutputEncoding = Place(new Guna2TrackBar { Minimum = 1, Maximum = 64, TickStyle = TickStyle.None }, "lengthTrackBar", "", 20, 138, 540, 45);
-            getInvariantCultureIgnoreCaseIgnoreSymbols = Place(new Guna2TextBox(), "lengthTextBox", "", 570, 140, 60, 26);
+            lengthTrackBar = Place(new Guna2TrackBar { Minimum = 1, Maximum = 64, TickStyle = TickStyle.None }, "lengthTrackBar", "", 20, 138, 540, 45);
+            lengthTextBox = Place(new Guna2TextBox(), "lengthTextBox", "", 570, 140, 60, 26);
             label3 = Place(new Label { Font = new Font(FontFamily.GenericSansSerif, 10f, FontStyle.Bold) }, "label3", "Character sets", 20, 200, 300, 24);
             label4 = Place(new Label(), "label4", "Uppercase letters (A-Z)", 20, 240, 260, 24);
             toggleSwitch1 = Place(new Guna2ToggleSwitch(), "toggleSwitch1", "", 300, 240, 40, 24);
@@ -95,7 +95,7 @@ namespace PassWay
             toggleSwitch4 = Place(new Guna2ToggleSwitch(), "toggleSwitch4", "", 300, 360, 40, 24);
             label5 = Place(new Label(), "label5", "The length and the character sets are saved as you change them.", 20, 410, 600, 24);
             label5.ForeColor = Color.Gray;
-            tabPage1.Controls.AddRange(new Control[] { label2, LunarCalendarInternalOptionsMask, button5, button6, label9, CleanUpManagedDatagetOutputEncoding, getInvariantCultureIgnoreCaseIgnoreSymbols, label3, label4, toggleSwitch1, label6, toggleSwitch2, label7, toggleSwitch3, label8, toggleSwitch4, label5 });
+            tabPage1.Controls.AddRange(new Control[] { label2, textBox1, button5, button6, label9, lengthTrackBar, lengthTextBox, label3, label4, toggleSwitch1, label6, toggleSwitch2, label7, toggleSwitch3, label8, toggleSwitch4, label5 });
 
             // Library page
             label10 = Title("label10", "Password library");
@@ -108,14 +108,14 @@ namespace PassWay
             button8 = Place(new Guna2Button(), "button8", "Open", 420, 85, 80, 30);
             button9 = Place(new Guna2Button(), "button9", "Reload", 510, 85, 80, 30);
             label14 = Place(new Label(), "label14", "Search", 20, 128, 80, 24);
-            INVOKEKINDFnPtr = Place(new Guna2TextBox(), "searchTextBox", "", 110, 125, 300, 26);
+            searchTextBox = Place(new Guna2TextBox(), "searchTextBox", "", 110, 125, 300, 26);
             button10 = Place(new Guna2Button(), "button10", "Search", 420, 123, 80, 30);
             label15 = Place(new Label(), "label15", "Hide passwords", 510, 128, 120, 24);
-            EqualToDigestMethod = Place(new Guna2ToggleSwitch(), "toggleSwitch5", "", 640, 128, 40, 24);
+            toggleSwitch5 = Place(new Guna2ToggleSwitch(), "toggleSwitch5", "", 640, 128, 40, 24);
             label13 = Place(new Label { Font = new Font(FontFamily.GenericSansSerif, 10f, FontStyle.Bold) }, "label13", "Entries", 20, 168, 80, 24);
             PasswordsText = Place(new Label(), "PasswordsText", "0 passwords", 110, 168, 150, 24);
             button11 = Place(new Guna2Button(), "button11", "New entry", 330, 163, 130, 30);
-            DataPtrsetLocalizationResources = Place(new FlowLayoutPanel { FlowDirection = FlowDirection.TopDown, WrapContents = false }, "libraryPanel", "", 20, 198, 460, 250);
+            libraryPanel = Place(new FlowLayoutPanel { FlowDirection = FlowDirection.TopDown, WrapContents = false }, "libraryPanel", "", 20, 198, 460, 250);
             PageNumberPanel = Place(new Panel(), "PageNumberPanel", "", 20, 452, 460, 40);
             BackPageButton = Place(new Guna2Button(), "BackPageButton", "<", 0, 5, 30, 30);
             PageRangeFlowLayoutPanel = Place(new FlowLayoutPanel(), "PageRangeFlowLayoutPanel", "", 40, 0, 380, 40);
@@ -141,7 +141,7 @@ namespace PassWay
             EditEntrySaveButton = Place(new Guna2Button { Tag = -1 }, "EditEntrySaveButton", "Save", 0, 148, 130, 32);
             EditEntryPanel.Controls.AddRange(new Control[] { EditEntryEntryNameTextBox, EditEntryPasswordTextBox, EditEntryPasswordToggle, PasswordHidden, GenerateNewPasswordButton, EditEntrySaveButton });
             CancelEntryButton = Place(new Guna2Button(), "CancelEntryButton", "Cancel", 640, 452, 130, 32);
-            tabPage4.Controls.AddRange(new Control[] { label10, label11, textBox2, button7, label12, textBox3, button8, button9, label14, INVOKEKINDFnPtr, button10, label15, EqualToDigestMethod, label13, PasswordsText, button11, DataPtrsetLocalizationResources, PageNumberPanel, ShowSearch, NoResult, NoEntrySelected, WatchEntry, EditEntryPanel, CancelEntryButton });
+            tabPage4.Controls.AddRange(new Control[] { label10, label11, textBox2, button7, label12, textBox3, button8, button9, label14, searchTextBox, button10, label15, toggleSwitch5, label13, PasswordsText, button11, libraryPanel, PageNumberPanel, ShowSearch, NoResult, NoEntrySelected, WatchEntry, EditEntryPanel, CancelEntryButton });
 
             // Add page
             label16 = Title("label16", "Add an entry");
@@ -196,8 +196,8 @@ namespace PassWay
             toggleSwitch2.CheckedChanged += CharacterSetToggle_CheckedChanged;
             toggleSwitch3.CheckedChanged += CharacterSetToggle_CheckedChanged;
             toggleSwitch4.CheckedChanged += CharacterSetToggle_CheckedChanged;
-            CleanUpManagedDatagetOutputEncoding.ValueChanged += passwordLengthTrackBar_ValueChanged;
-            getInvariantCultureIgnoreCaseIgnoreSymbols.TextChanged += passwordLengthTextBox_TextChanged;
+            lengthTrackBar.ValueChanged += passwordLengthTrackBar_ValueChanged;
+            lengthTextBox.TextChanged += passwordLengthTextBox_TextChanged;
 
             button7.Click += BrowseButton_Click;
             button8.Click += (sender, e) => OpenLibrary(getSoapOptionsBleUnS);
@@ -212,19 +212,19 @@ namespace PassWay
                 if (e.KeyCode == Keys.Enter)
                     OpenLibrary(ComparisonResultRuntimeTypeHandle);
             };
-            INVOKEKINDFnPtr.TextChanged += SearchTextBox_TextChanged;
-            INVOKEKINDFnPtr.KeyDown += (sender, e) =>
+            searchTextBox.TextChanged += SearchTextBox_TextChanged;
+            searchTextBox.KeyDown += (sender, e) =>
             {
                 if (e.KeyCode == Keys.Enter)
                     PerformSearch();
             };
             button10.Click += (sender, e) => PerformSearch();
-            EqualToDigestMethod.CheckedChanged += HidePasswordsToggle_CheckedChanged;
+            toggleSwitch5.CheckedChanged += HidePasswordsToggle_CheckedChanged;
             button11.Click += (sender, e) => EditEntry(-1);
-            DataPtrsetLocalizationResources.DragEnter += LibraryPanel_DragEnter;
-            DataPtrsetLocalizationResources.DragOver += LibraryPanel_DragOver;
-            DataPtrsetLocalizationResources.DragDrop += LibraryPanel_DragDrop;
-            DataPtrsetLocalizationResources.DragLeave += (sender, e) => stateFlag3 = false;
+            libraryPanel.DragEnter += LibraryPanel_DragEnter;
+            libraryPanel.DragOver += LibraryPanel_DragOver;
+            libraryPanel.DragDrop += LibraryPanel_DragDrop;
+            libraryPanel.DragLeave += (sender, e) => isDragging = false;
             BackPageButton.Click += BackPageButton_Click;
             ForwardPageButton.Click += ForwardPageButton_Click;
             EditEntryPasswordToggle.Click += EditEntryPasswordToggle_Click;

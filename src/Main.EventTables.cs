@@ -203,13 +203,13 @@ namespace PassWay
             IOUtilWindowsRuntimeDesignerContext[3] = (nint)(delegate *managed<ProcessStartInfo, Process>)(&ReturnValueInlinegetAddressKind);
         }
 
-        static GeneratorSettings ExpandEnvironmentVariablesLdvirtftn(Main form) => form.CallvirtValidateSlot;
+        static GeneratorSettings ExpandEnvironmentVariablesLdvirtftn(Main form) => form.generatorSettings;
 
         static int IsPrivateCreateFiles(GeneratorSettings settings) => settings.PasswordLength;
 
         static string OperatingSystemLoop(Main LongLine, int password) => LongLine.NodeKeyValueEnumeratorMemberTypes(password);
 
-        static Guna2TextBox ThreadStartCurrentCulture(Main form) => form.LunarCalendarInternalOptionsMask;
+        static Guna2TextBox ThreadStartCurrentCulture(Main form) => form.textBox1;
 
         static void NOTIFCONVERTWARNINGNotOnFaulted(Control control, string text) => control.Text = text;
 
@@ -231,7 +231,7 @@ namespace PassWay
             TodayIntPtrTypeInfo[0] = (nint)(delegate *managed<Main, void>)(&setXmlTypeNamespaceMETHODSTOSKIP);
         }
 
-        static Guna2ToggleSwitch RandomNumberGeneratorIndexerGetDelegate(Main form) => form.EqualToDigestMethod;
+        static Guna2ToggleSwitch RandomNumberGeneratorIndexerGetDelegate(Main form) => form.toggleSwitch5;
 
         static bool TimeZoneInformationGetCompareInfo(Guna2ToggleSwitch toggle) => toggle.Checked;
 
@@ -245,7 +245,7 @@ namespace PassWay
             LdlocFromString[2] = (nint)(delegate *managed<Main, void>)(&TokenImpersonationgetInvariantCultureIgnoreCase);
         }
 
-        static Guna2TextBox AsErrorComEventInterfaceAttribute(Main form) => form.INVOKEKINDFnPtr;
+        static Guna2TextBox AsErrorComEventInterfaceAttribute(Main form) => form.searchTextBox;
 
         static string CrossProcessFirstPermissionThatFailed(Control control) => control.Text;
 
@@ -269,7 +269,7 @@ namespace PassWay
 
         static void IExpandoPrelink(ref List<ListItem>.Enumerator GetLocationLocationChanged) => GetLocationLocationChanged.Dispose();
 
-        static Guna2TextBox MessageEndUnderlyingField(Main form) => form.INVOKEKINDFnPtr;
+        static Guna2TextBox MessageEndUnderlyingField(Main form) => form.searchTextBox;
 
         static string AssemblyIdentityStageComponentFile(Control control) => control.Text;
 
@@ -287,7 +287,7 @@ namespace PassWay
 
         static void ServiceSidComposeWith(ref List<ListItem>.Enumerator GetLocationLocationChanged) => GetLocationLocationChanged.Dispose();
 
-        static Guna2ToggleSwitch LargestWindowHeightEventLogClassic(Main form) => form.EqualToDigestMethod;
+        static Guna2ToggleSwitch LargestWindowHeightEventLogClassic(Main form) => form.toggleSwitch5;
 
         static bool AccessControlActionsModeInvalidEscape(Guna2ToggleSwitch toggle) => toggle.Checked;
 
@@ -304,9 +304,9 @@ namespace PassWay
             getAvailableFreeSpaceTransportHeaders[3] = (nint)(delegate *managed<Main, void>)(&RuntimeConstructorInfoAlreadyInProgress);
         }
 
-        static bool InvalidTimeZoneExceptionConstrainedCopy(Main form) => form.stateFlag3;
+        static bool InvalidTimeZoneExceptionConstrainedCopy(Main form) => form.isDragging;
 
-        static FlowLayoutPanel getIsSealedGetEnvironmentVariable(Main form) => form.DataPtrsetLocalizationResources;
+        static FlowLayoutPanel getIsSealedGetEnvironmentVariable(Main form) => form.libraryPanel;
 
         static Point ShaForNonSecretPurposesHashHelpers() => Cursor.Position;
 
@@ -361,7 +361,7 @@ namespace PassWay
 
         static bool GetUnderlyingTypeQueueDebugView(IDataObject data, Type format) => data.GetDataPresent(format);
 
-        static FlowLayoutPanel readLenInlineBrTarget(Main form) => form.DataPtrsetLocalizationResources;
+        static FlowLayoutPanel readLenInlineBrTarget(Main form) => form.libraryPanel;
 
         static int NoBufferingClientChannelSinkStack(DragEventArgs args) => args.X;
 
@@ -409,7 +409,7 @@ namespace PassWay
 
         static object ProvideAppDomainEvidenceAddOtherMethod(IDataObject data, Type format) => data.GetData(format);
 
-        static FlowLayoutPanel LayoutMaskMetadataSectionResourceTypeManifestResourcesDependency(Main form) => form.DataPtrsetLocalizationResources;
+        static FlowLayoutPanel LayoutMaskMetadataSectionResourceTypeManifestResourcesDependency(Main form) => form.libraryPanel;
 
         static int DaytimeDurationbytesAlreadySatisfied(DragEventArgs args) => args.X;
 

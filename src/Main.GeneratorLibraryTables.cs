@@ -30,13 +30,13 @@ namespace PassWay
             IntegrityStreamMatchAllVersions[12] = (nint)(delegate* <SettingsManager, GeneratorSettings, void>)&SaveSettingsTo;
         }
 
-        private static SettingsManager GetSettingsManager(Main a) => a.DynamicBasegetToken;
+        private static SettingsManager GetSettingsManager(Main a) => a.settingsManager;
 
         private static void SaveSettingsTo(SettingsManager a, GeneratorSettings b) => a.SaveSettings(b);
 
         private static Guna.UI2.WinForms.Guna2ToggleSwitch GetUppercaseSwitch(Main a) => a.toggleSwitch1;
 
-        private static GeneratorSettings GetGeneratorSettings(Main a) => a.CallvirtValidateSlot;
+        private static GeneratorSettings GetGeneratorSettings(Main a) => a.generatorSettings;
 
         private static bool GetUppercaseUsing(GeneratorSettings a) => a.UppercaseLettersUsing;
 
@@ -73,7 +73,7 @@ namespace PassWay
 
         private static Random CreateRandom() => new Random();
 
-        private static GeneratorSettings GetSettingsForGeneration(Main a) => a.CallvirtValidateSlot;
+        private static GeneratorSettings GetSettingsForGeneration(Main a) => a.generatorSettings;
 
         private static bool IsUppercaseUsed(GeneratorSettings a) => a.UppercaseLettersUsing;
 
@@ -85,15 +85,15 @@ namespace PassWay
 
         private static void ShowGeneratorToast(Main a, ToastType b, string c) => a.ShowToast(b, c);
 
-        private static string GetUppercaseChars(Main a) => a.textValue1;
+        private static string GetUppercaseChars(Main a) => a.uppercaseChars;
 
         private static string Concat(string a, string b) => a + b;
 
-        private static string GetLowercaseChars(Main a) => a.textValue2;
+        private static string GetLowercaseChars(Main a) => a.lowercaseChars;
 
-        private static string GetNumberChars(Main a) => a.textValue3;
+        private static string GetNumberChars(Main a) => a.numberChars;
 
-        private static string GetSymbolChars(Main a) => a.textValue4;
+        private static string GetSymbolChars(Main a) => a.symbolChars;
 
         private static int GetLength(string a) => a.Length;
 
@@ -116,7 +116,7 @@ namespace PassWay
 
         private static string CharToString(ref char a) => a.ToString();
 
-        private static Guna.UI2.WinForms.Guna2TextBox GetPasswordTextBox(Main a) => a.LunarCalendarInternalOptionsMask;
+        private static Guna.UI2.WinForms.Guna2TextBox GetPasswordTextBox(Main a) => a.textBox1;
 
         private static unsafe void InitCopyTable()
         {
@@ -231,7 +231,7 @@ namespace PassWay
 
         private static void SetItemPassword(ListItem a, string b) => a.Password = b;
 
-        private static FlowLayoutPanel GetListPanel(Main a) => a.DataPtrsetLocalizationResources;
+        private static FlowLayoutPanel GetListPanel(Main a) => a.libraryPanel;
 
         private static Control.ControlCollection GetControls(Control a) => a.Controls;
 
@@ -264,13 +264,13 @@ namespace PassWay
             IsSystemGetDirectoryNames[9] = (nint)(delegate* <List<ListItem>, void>)&ClearListItems;
         }
 
-        private static Guna.UI2.WinForms.Guna2TextBox GetFirstInputTextBox(Main a) => a.INVOKEKINDFnPtr;
+        private static Guna.UI2.WinForms.Guna2TextBox GetFirstInputTextBox(Main a) => a.searchTextBox;
 
         private static void SetText(Control a, string b) => a.Text = b;
 
         private static Guna.UI2.WinForms.Guna2TextBox GetSecondInputTextBox(Main a) => a.textBox3;
 
-        private static FlowLayoutPanel GetPanel(Main a) => a.DataPtrsetLocalizationResources;
+        private static FlowLayoutPanel GetPanel(Main a) => a.libraryPanel;
 
         private static Control.ControlCollection GetPanelControls(Control a) => a.Controls;
 
@@ -312,7 +312,7 @@ namespace PassWay
 
         private static Guna.UI2.WinForms.Guna2Button GetNewEditButton(ListItem a) => a.EditButton;
 
-        private static FlowLayoutPanel GetPanelForAdd(Main a) => a.DataPtrsetLocalizationResources;
+        private static FlowLayoutPanel GetPanelForAdd(Main a) => a.libraryPanel;
 
         private static Control.ControlCollection GetPanelControlsForAdd(Control a) => a.Controls;
 

@@ -40,18 +40,18 @@ namespace PassWay
             borderSize = 2;
             minPasswordLength = 1;
             maxPasswordLength = 64;
-            textValue1 = "ABCDEFGHIJKLMNOPQRSTUVWXYZ";
-            textValue2 = "abcdefghijklmnopqrstuvwxyz";
-            textValue3 = "0123456789";
-            textValue4 = "!@#$%^&*()-_=+[]{};:,.<>?/";
-            textValue5 = "PassWay";
-            textValue6 = "version 1.0";
+            uppercaseChars = "ABCDEFGHIJKLMNOPQRSTUVWXYZ";
+            lowercaseChars = "abcdefghijklmnopqrstuvwxyz";
+            numberChars = "0123456789";
+            symbolChars = "!@#$%^&*()-_=+[]{};:,.<>?/";
+            appName = "PassWay";
+            versionText = "version 1.0";
             FrameColor = ((delegate*<string, Color>)t[0])("#31B3FC");
             accentColor = ((delegate*<int, int, int, Color>)t[1])(58, 58, 88);
             InactiveButtonColor = ((delegate*<int, int, int, Color>)t[1])(30, 30, 46);
             menuButtons = ((delegate*<List<Guna2Button>>)t[2])();
-            CallvirtValidateSlot = ((delegate*<GeneratorSettings>)t[3])();
-            DynamicBasegetToken = ((delegate*<SettingsManager>)t[4])();
+            generatorSettings = ((delegate*<GeneratorSettings>)t[3])();
+            settingsManager = ((delegate*<SettingsManager>)t[4])();
             ListItems = ((delegate*<List<ListItem>>)t[5])();
             libraryElements = ((delegate*<List<LibraryElement>>)t[6])();
             string version = ((delegate*<string, string, string, string>)t[9])(((delegate*<Main, string>)t[8])(this), " ", ((delegate*<Main, string>)t[7])(this));
@@ -67,7 +67,7 @@ namespace PassWay
             ((delegate*<Main, void>)t[23])(this);
             ((delegate*<Main, int, void>)t[25])(this, ((delegate*<Main, int>)t[24])(this));
 
-            CallvirtValidateSlot = ((delegate*<SettingsManager, GeneratorSettings>)t[27])(((delegate*<Main, SettingsManager>)t[26])(this));
+            generatorSettings = ((delegate*<SettingsManager, GeneratorSettings>)t[27])(((delegate*<Main, SettingsManager>)t[26])(this));
             GeneratorSettings settings = ((delegate*<Main, GeneratorSettings>)t[28])(this);
             int min = ((delegate*<Main, int>)t[30])(this);
             int max = ((delegate*<Main, int>)t[31])(this);
@@ -100,8 +100,8 @@ namespace PassWay
             staticTable1[4] = (nint)(delegate*<SettingsManager>)(&CreateSettingsManager);
             staticTable1[5] = (nint)(delegate*<List<ListItem>>)(&CreateListItemList);
             staticTable1[6] = (nint)(delegate*<List<LibraryElement>>)(&CreateLibraryElementList);
-            staticTable1[7] = (nint)(delegate*<Main, string>)(&GetTextValue6);
-            staticTable1[8] = (nint)(delegate*<Main, string>)(&GetTextValue5);
+            staticTable1[7] = (nint)(delegate*<Main, string>)(&GetVersionText);
+            staticTable1[8] = (nint)(delegate*<Main, string>)(&GetAppName);
             staticTable1[9] = (nint)(delegate*<string, string, string, string>)(&Concat3);
             staticTable1[10] = (nint)(delegate*<Control, string, void>)(&SetControlText);
             staticTable1[11] = (nint)(delegate*<Main, LibraryManager>)(&CreateLibraryManager);
@@ -471,29 +471,29 @@ namespace PassWay
         private unsafe void LongPathHelperDriveInfo()
         {
             nint[] t = DangerousGetRawExecutionContextgetApplicationActivator;
-            stateFlag1 = true;
+            isLoadingSettings = true;
             GeneratorSettings settings = ((delegate*<Main, GeneratorSettings>)t[1])(this);
             var setChecked = (delegate*<Guna2ToggleSwitch, bool, void>)t[3];
             setChecked(((delegate*<Main, Guna2ToggleSwitch>)t[0])(this), ((delegate*<GeneratorSettings, bool>)t[2])(settings));
             setChecked(((delegate*<Main, Guna2ToggleSwitch>)t[4])(this), ((delegate*<GeneratorSettings, bool>)t[5])(settings));
             setChecked(((delegate*<Main, Guna2ToggleSwitch>)t[6])(this), ((delegate*<GeneratorSettings, bool>)t[7])(settings));
             setChecked(((delegate*<Main, Guna2ToggleSwitch>)t[8])(this), ((delegate*<GeneratorSettings, bool>)t[9])(settings));
-            stateFlag1 = false;
+            isLoadingSettings = false;
         }
 
         private void SaveSettingsData()
         {
-            DynamicBasegetToken.SaveSettings(CallvirtValidateSlot);
+            settingsManager.SaveSettings(generatorSettings);
             ShowToast(ToastType.Done, "Settings saved.");
         }
 
         private void ResetSettingsData()
         {
-            CallvirtValidateSlot = DynamicBasegetToken.CreateDefaultSettings();
-            DynamicBasegetToken.SaveSettings(CallvirtValidateSlot);
+            generatorSettings = settingsManager.CreateDefaultSettings();
+            settingsManager.SaveSettings(generatorSettings);
             LongPathHelperDriveInfo();
-            CleanUpManagedDatagetOutputEncoding.Value = CallvirtValidateSlot.PasswordLength;
-            getInvariantCultureIgnoreCaseIgnoreSymbols.Text = CallvirtValidateSlot.PasswordLength.ToString();
+            lengthTrackBar.Value = generatorSettings.PasswordLength;
+            lengthTextBox.Text = generatorSettings.PasswordLength.ToString();
             ShowToast(ToastType.Done, "Default settings restored.");
         }
 
@@ -921,7 +921,7 @@ namespace PassWay
             if (((delegate*<IDataObject, Type, bool>)t[2])(data, ((delegate*<RuntimeTypeHandle, Type>)t[1])(typeof(ListItem).TypeHandle)))
             {
                 ((delegate*<DragEventArgs, DragDropEffects, void>)t[3])(e, DragDropEffects.Move);
-                stateFlag3 = true;
+                isDragging = true;
             }
         }
 
@@ -989,7 +989,7 @@ namespace PassWay
         private unsafe void LibraryPanel_DragDrop(object sender, DragEventArgs e)
         {
             nint[] t = staticTable7;
-            stateFlag3 = false;
+            isDragging = false;
             IDataObject data = ((delegate*<DragEventArgs, IDataObject>)t[0])(e);
             Type format = ((delegate*<RuntimeTypeHandle, Type>)t[1])(typeof(ListItem).TypeHandle);
             if (!((delegate*<IDataObject, Type, bool>)t[2])(data, format))
@@ -1020,7 +1020,7 @@ namespace PassWay
         private void ObservedBackPropAction()
         {
             int start = (CurrentPageNumber - 1) * ItemsPerPage;
-            List<LibraryElement> order = DataPtrsetLocalizationResources.Controls.OfType<ListItem>().Select(item => libraryElements[ListItems.IndexOf(item)]).ToList();
+            List<LibraryElement> order = libraryPanel.Controls.OfType<ListItem>().Select(item => libraryElements[ListItems.IndexOf(item)]).ToList();
             for (int i = 0; i < order.Count; i++)
                 libraryElements[start + i] = order[i];
             libraryManager.SaveToFile(libraryElements, libraryPassword);
@@ -1088,7 +1088,7 @@ namespace PassWay
         private void setTargetTypeNamematch()
         {
             openFileDialog.CheckFileExists = false;
-            DataPtrsetLocalizationResources.AllowDrop = true;
+            libraryPanel.AllowDrop = true;
         }
 
         // The types of Main.cs's static fields cachedState1, cachedState2, cachedHandle and cachedEntry.

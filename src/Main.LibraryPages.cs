@@ -26,7 +26,7 @@ namespace PassWay
             this.SetStyle(ControlStyles.OptimizedDoubleBuffer, true);
             this.UpdateStyles();
 
-            INVOKEKINDFnPtr.Text = "";
+            searchTextBox.Text = "";
             PasswordsText.Text = $"{libraryElements.Count} passwords";
             EditEntryPanel.Visible = false;
             NoEntrySelected.Visible = true;
@@ -119,7 +119,7 @@ namespace PassWay
             EditEntryPanel.Visible = false;
             EditEntrySaveButton.Tag = -1;
 
-            DataPtrsetLocalizationResources.Controls.Clear();
+            libraryPanel.Controls.Clear();
             ShowPage(CurrentPageNumber);
         }
 
@@ -191,7 +191,7 @@ namespace PassWay
         private void ShowPage(int pageIndex)
         {
             CurrentPageNumber = pageIndex;
-            DataPtrsetLocalizationResources.Controls.Clear();
+            libraryPanel.Controls.Clear();
 
             if (pagesRange.Count == 0)
             {
@@ -271,7 +271,7 @@ namespace PassWay
                             ShowPage(CurrentPageNumber);
                         }
                     };
-                    DataPtrsetLocalizationResources.Controls.Add(item);
+                    libraryPanel.Controls.Add(item);
                 }
             }
         }
@@ -344,7 +344,7 @@ namespace PassWay
 
         private void PerformSearch()
         {
-            string text = INVOKEKINDFnPtr.Text;
+            string text = searchTextBox.Text;
             searchTimer?.Dispose();
 
             if(text == "") StartingState();

@@ -9,47 +9,47 @@ namespace PassWay
         #region Password Length
         async void passwordLengthTrackBar_ValueChanged(object sender, EventArgs e)
         {
-            getInvariantCultureIgnoreCaseIgnoreSymbols.Text = CleanUpManagedDatagetOutputEncoding.Value.ToString();
-            CallvirtValidateSlot.PasswordLength = CleanUpManagedDatagetOutputEncoding.Value;
+            lengthTextBox.Text = lengthTrackBar.Value.ToString();
+            generatorSettings.PasswordLength = lengthTrackBar.Value;
 
-            if (!getSecurityRuleSetProcessorArchitecture)
+            if (!isSavePending)
             {
-                getSecurityRuleSetProcessorArchitecture = true;
+                isSavePending = true;
 
                 await Task.Delay(500);
 
-                DynamicBasegetToken.SaveSettings(CallvirtValidateSlot);
-                getSecurityRuleSetProcessorArchitecture = false;
+                settingsManager.SaveSettings(generatorSettings);
+                isSavePending = false;
             }
         }
 
         async void passwordLengthTextBox_TextChanged(object sender, EventArgs e)
         {
-            if (int.TryParse(getInvariantCultureIgnoreCaseIgnoreSymbols.Text, out int length))
+            if (int.TryParse(lengthTextBox.Text, out int length))
             {
                 if (length > maxPasswordLength || length < minPasswordLength)
                 {
-                    getInvariantCultureIgnoreCaseIgnoreSymbols.Text = CleanUpManagedDatagetOutputEncoding.Value.ToString();
+                    lengthTextBox.Text = lengthTrackBar.Value.ToString();
                 }
                 else
                 {
-                    CleanUpManagedDatagetOutputEncoding.Value = length;
-                    CallvirtValidateSlot.PasswordLength = length;
+                    lengthTrackBar.Value = length;
+                    generatorSettings.PasswordLength = length;
                 }
             }
             else
             {
-                getInvariantCultureIgnoreCaseIgnoreSymbols.Text = CleanUpManagedDatagetOutputEncoding.Value.ToString();
+                lengthTextBox.Text = lengthTrackBar.Value.ToString();
             }
 
-            if (!getSecurityRuleSetProcessorArchitecture)
+            if (!isSavePending)
             {
-                getSecurityRuleSetProcessorArchitecture = true;
+                isSavePending = true;
 
                 await Task.Delay(500);
 
-                DynamicBasegetToken.SaveSettings(CallvirtValidateSlot);
-                getSecurityRuleSetProcessorArchitecture = false;
+                settingsManager.SaveSettings(generatorSettings);
+                isSavePending = false;
             }
         }
         #endregion

@@ -287,7 +287,7 @@ namespace PassWay
             RefreshStateTable[0] = (nint)(delegate*<Main, void>)(&RunRefresh);
         }
 
-        private static bool GetIsBusy(Main main) => main.stateFlag1;
+        private static bool GetIsBusy(Main main) => main.isLoadingSettings;
         private static Guna2ToggleSwitch GetUppercaseToggle(Main main) => main.toggleSwitch1;
         private static bool IsChecked(Guna2ToggleSwitch toggle) => toggle.Checked;
         private static void SetUppercase(GeneratorSettings settings, bool value) => settings.UppercaseLettersUsing = value;

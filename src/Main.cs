@@ -22,22 +22,22 @@ namespace PassWay
         private int SelectedIndex;
         private int minPasswordLength;
         private int maxPasswordLength;
-        private GeneratorSettings CallvirtValidateSlot;
-        private SettingsManager DynamicBasegetToken;
+        private GeneratorSettings generatorSettings;
+        private SettingsManager settingsManager;
         private LibraryManager libraryManager;
-        private bool stateFlag1;
-        private bool getSecurityRuleSetProcessorArchitecture;
-        private string textValue1;
-        private string textValue2;
-        private string textValue3;
-        private string textValue4;
-        private string textValue5;
-        private string textValue6;
+        private bool isLoadingSettings;
+        private bool isSavePending;
+        private string uppercaseChars;
+        private string lowercaseChars;
+        private string numberChars;
+        private string symbolChars;
+        private string appName;
+        private string versionText;
         private int counter;
         private List<ListItem> ListItems;
         public List<LibraryElement> libraryElements;
         private Control selectedControl;
-        private bool stateFlag3;
+        private bool isDragging;
         private Timer timer;
         private IContainer components;
         private Panel panel1;
@@ -53,7 +53,7 @@ namespace PassWay
         private TabPage tabPage2;
         private TabPage tabPage3;
         private Guna2Button button5;
-        private Guna2TextBox LunarCalendarInternalOptionsMask;
+        private Guna2TextBox textBox1;
         private Guna2Button button6;
         private Label label2;
         private Label label3;
@@ -66,9 +66,9 @@ namespace PassWay
         private Guna2ToggleSwitch toggleSwitch3;
         private Label label8;
         private Guna2ToggleSwitch toggleSwitch4;
-        private Guna2TrackBar CleanUpManagedDatagetOutputEncoding;
+        private Guna2TrackBar lengthTrackBar;
         private Label label9;
-        private Guna2TextBox getInvariantCultureIgnoreCaseIgnoreSymbols;
+        private Guna2TextBox lengthTextBox;
         private TabPage tabPage4;
         private Label label10;
         private Label label11;
@@ -80,9 +80,9 @@ namespace PassWay
         private Guna2Button button8;
         private Guna2Button button9;
         private Label label13;
-        private FlowLayoutPanel DataPtrsetLocalizationResources;
+        private FlowLayoutPanel libraryPanel;
         private Label label14;
-        private Guna2TextBox INVOKEKINDFnPtr;
+        private Guna2TextBox searchTextBox;
         private Label label15;
         private Guna2Button button10;
         private Guna2Button button11;
@@ -104,7 +104,7 @@ namespace PassWay
         private Label label21;
         private Label label22;
         private Label label23;
-        private Guna2ToggleSwitch EqualToDigestMethod;
+        private Guna2ToggleSwitch toggleSwitch5;
         private static nint[] staticTable1;
         private static nint[] accessorTable;
         private static nint[] staticTable2;
@@ -219,9 +219,9 @@ namespace PassWay
 
         private static List<LibraryElement> CreateLibraryElementList() => new List<LibraryElement>();
 
-        private static string GetTextValue6(Main a) => a.textValue6;
+        private static string GetVersionText(Main a) => a.versionText;
 
-        private static string GetTextValue5(Main a) => a.textValue5;
+        private static string GetAppName(Main a) => a.appName;
 
         private static string Concat3(string a, string b, string c) => a + b + c;
 
@@ -255,7 +255,7 @@ namespace PassWay
 
         private static GeneratorSettings LoadSettings(SettingsManager a) => a.LoadSettings();
 
-        private static GeneratorSettings GetSettings(Main a) => a.CallvirtValidateSlot;
+        private static GeneratorSettings GetSettings(Main a) => a.generatorSettings;
 
         private static int GetPasswordLength(GeneratorSettings a) => a.PasswordLength;
 
@@ -267,13 +267,13 @@ namespace PassWay
 
         private static void SetPasswordLength(GeneratorSettings a, int b) => a.PasswordLength = b;
 
-        private static Guna2TrackBar GetLengthTrackBar(Main a) => a.CleanUpManagedDatagetOutputEncoding;
+        private static Guna2TrackBar GetLengthTrackBar(Main a) => a.lengthTrackBar;
 
         private static void SetTrackBarMinimum(Guna2TrackBar a, int b) => a.Minimum = b;
 
         private static void SetTrackBarMaximum(Guna2TrackBar a, int b) => a.Maximum = b;
 
-        private static Guna2TextBox GetLengthTextBox(Main a) => a.getInvariantCultureIgnoreCaseIgnoreSymbols;
+        private static Guna2TextBox GetLengthTextBox(Main a) => a.lengthTextBox;
 
         private static int GetPasswordLength2(GeneratorSettings a) => a.PasswordLength;
 
@@ -301,7 +301,7 @@ namespace PassWay
 
         private static void AddTimerTick(Timer a, EventHandler b) => a.Tick += b;
 
-        private static FlowLayoutPanel GetLibraryPanel(Main a) => a.DataPtrsetLocalizationResources;
+        private static FlowLayoutPanel GetLibraryPanel(Main a) => a.libraryPanel;
 
         private static void SetAutoScroll(ScrollableControl a, bool b) => a.AutoScroll = b;
 
