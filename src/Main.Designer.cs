@@ -187,7 +187,7 @@ namespace PassWay
             {
                 InvalidateThrough(RedrawTable, panel1);
                 if (tabControl.SelectedTab == tabPage4)
-                    CallTable(SafeArrayRankMismatchExceptionBackground, this);
+                    CallTable(LibraryPageLoadTable, this);
             };
 
             button5.Click += GenerateButton_Click;
@@ -200,17 +200,17 @@ namespace PassWay
             lengthTextBox.TextChanged += passwordLengthTextBox_TextChanged;
 
             button7.Click += BrowseButton_Click;
-            button8.Click += (sender, e) => OpenLibrary(getSoapOptionsBleUnS);
-            button9.Click += (sender, e) => CallTable(DefineDynamicModuleVarArgs, this);
+            button8.Click += (sender, e) => OpenLibrary(LoadLibraryTable);
+            button9.Click += (sender, e) => CallTable(ReloadTable, this);
             textBox2.KeyDown += (sender, e) =>
             {
                 if (e.KeyCode == Keys.Enter)
-                    OpenLibrary(addProgressChangedCurrentValue);
+                    OpenLibrary(PathEnterLoadTable);
             };
             textBox3.KeyDown += (sender, e) =>
             {
                 if (e.KeyCode == Keys.Enter)
-                    OpenLibrary(ComparisonResultRuntimeTypeHandle);
+                    OpenLibrary(PasswordEnterLoadTable);
             };
             searchTextBox.TextChanged += SearchTextBox_TextChanged;
             searchTextBox.KeyDown += (sender, e) =>
@@ -236,8 +236,8 @@ namespace PassWay
             button13.Click += AddButton_Click;
             button14.Click += Save;
             ResetSettingsButton.Click += ResetSettings;
-            button16.Click += (sender, e) => OpenLink(ReflectionEmitsetMessage, (string)button16.Tag);
-            button17.Click += (sender, e) => OpenLink(IOUtilWindowsRuntimeDesignerContext, (string)button17.Tag);
+            button16.Click += (sender, e) => OpenLink(JsonLinkTable, (string)button16.Tag);
+            button17.Click += (sender, e) => OpenLink(GunaLinkTable, (string)button17.Tag);
 
             Controls.Add(panel1);
             Name = "Main";

@@ -39,107 +39,107 @@ namespace PassWay
 
         static unsafe void getCurrentDomainSuppressMergeCheckAttribute()
         {
-            SafeHeapHandleGetResourceStringUserData = new nint[12];
-            SafeHeapHandleGetResourceStringUserData[0] = (nint)(delegate *managed<object, Type>)(&IsValueTypeContractFailedEventArgs);
-            SafeHeapHandleGetResourceStringUserData[1] = (nint)(delegate *managed<Type, String, BindingFlags, EventInfo>)(&EnsureCurrentThreadHasQueueCopyFile);
-            SafeHeapHandleGetResourceStringUserData[2] = (nint)(delegate *managed<EventInfo, EventInfo, Boolean>)(&RetargetableHistory);
-            SafeHeapHandleGetResourceStringUserData[3] = (nint)(delegate *managed<RuntimeTypeHandle, Type>)(&DaylightDeltaIAPPIDAUTHORITYAREREFERENCESEQUALFLAGIGNOREVERSION);
-            SafeHeapHandleGetResourceStringUserData[4] = (nint)(delegate *managed<Type, String, BindingFlags, PropertyInfo>)(&TransliteratedEnglishCMSENTRYPOINTFLAGCUSTOMUX);
-            SafeHeapHandleGetResourceStringUserData[5] = (nint)(delegate *managed<PropertyInfo, PropertyInfo, Boolean>)(&DeploymentIdReadLineAsyncInternald);
-            SafeHeapHandleGetResourceStringUserData[6] = (nint)(delegate *managed<PropertyInfo, Object, Object[], Object>)(&CMSASSEMBLYDEPLOYMENTFLAGDISALLOWURLACTIVATIONMAJORVERSION);
-            SafeHeapHandleGetResourceStringUserData[7] = (nint)(delegate *managed<String, String, String>)(&getDoNotAddrOfCspParentWindowHandleResourceTableMappingEntry);
-            SafeHeapHandleGetResourceStringUserData[8] = (nint)(delegate *managed<Type, String, BindingFlags, FieldInfo>)(&autoFlushDMN);
-            SafeHeapHandleGetResourceStringUserData[9] = (nint)(delegate *managed<FieldInfo, Object, Object>)(&CMSASSEMBLYREFERENCEDEPENDENTASSEMBLYFLAGPREREQUISITEGetUpperBound);
-            SafeHeapHandleGetResourceStringUserData[10] = (nint)(delegate *managed<EventHandlerList, Object, Delegate>)(&IsControlThreadTransferReceiveHandled);
-            SafeHeapHandleGetResourceStringUserData[11] = (nint)(delegate *managed<EventHandlerList, Object, Delegate, void>)(&SymbolMethodLoadDriver);
+            RemoveEventHandlersTable = new nint[12];
+            RemoveEventHandlersTable[0] = (nint)(delegate *managed<object, Type>)(&IsValueTypeContractFailedEventArgs);
+            RemoveEventHandlersTable[1] = (nint)(delegate *managed<Type, String, BindingFlags, EventInfo>)(&EnsureCurrentThreadHasQueueCopyFile);
+            RemoveEventHandlersTable[2] = (nint)(delegate *managed<EventInfo, EventInfo, Boolean>)(&RetargetableHistory);
+            RemoveEventHandlersTable[3] = (nint)(delegate *managed<RuntimeTypeHandle, Type>)(&DaylightDeltaIAPPIDAUTHORITYAREREFERENCESEQUALFLAGIGNOREVERSION);
+            RemoveEventHandlersTable[4] = (nint)(delegate *managed<Type, String, BindingFlags, PropertyInfo>)(&TransliteratedEnglishCMSENTRYPOINTFLAGCUSTOMUX);
+            RemoveEventHandlersTable[5] = (nint)(delegate *managed<PropertyInfo, PropertyInfo, Boolean>)(&DeploymentIdReadLineAsyncInternald);
+            RemoveEventHandlersTable[6] = (nint)(delegate *managed<PropertyInfo, Object, Object[], Object>)(&CMSASSEMBLYDEPLOYMENTFLAGDISALLOWURLACTIVATIONMAJORVERSION);
+            RemoveEventHandlersTable[7] = (nint)(delegate *managed<String, String, String>)(&getDoNotAddrOfCspParentWindowHandleResourceTableMappingEntry);
+            RemoveEventHandlersTable[8] = (nint)(delegate *managed<Type, String, BindingFlags, FieldInfo>)(&autoFlushDMN);
+            RemoveEventHandlersTable[9] = (nint)(delegate *managed<FieldInfo, Object, Object>)(&CMSASSEMBLYREFERENCEDEPENDENTASSEMBLYFLAGPREREQUISITEGetUpperBound);
+            RemoveEventHandlersTable[10] = (nint)(delegate *managed<EventHandlerList, Object, Delegate>)(&IsControlThreadTransferReceiveHandled);
+            RemoveEventHandlersTable[11] = (nint)(delegate *managed<EventHandlerList, Object, Delegate, void>)(&SymbolMethodLoadDriver);
         }
 
         static void getEvidencegetNumberLock(Main LongLine) => LongLine.getTaggetProcessorCount();
 
         static unsafe void scodeTokenHasRestrictions()
         {
-            ComparisonResultRuntimeTypeHandle = new nint[1];
-            ComparisonResultRuntimeTypeHandle[0] = (nint)(delegate *managed<Main, void>)(&getEvidencegetNumberLock);
+            PasswordEnterLoadTable = new nint[1];
+            PasswordEnterLoadTable[0] = (nint)(delegate *managed<Main, void>)(&getEvidencegetNumberLock);
         }
 
         static void KeywordsSameDomain(Main LongLine) => LongLine.getTaggetProcessorCount();
 
         static unsafe void IsSpecialNameCreatorOwnerSid()
         {
-            addProgressChangedCurrentValue = new nint[1];
-            addProgressChangedCurrentValue[0] = (nint)(delegate *managed<Main, void>)(&KeywordsSameDomain);
+            PathEnterLoadTable = new nint[1];
+            PathEnterLoadTable[0] = (nint)(delegate *managed<Main, void>)(&KeywordsSameDomain);
         }
 
         static void SynchronizedQueuevmTpInitialized(Main LongLine) => LongLine.getTaggetProcessorCount();
 
         static unsafe void DynamicILInfoHeaderVersionNumber()
         {
-            encodergetBuildNumber = new nint[1];
-            encodergetBuildNumber[0] = (nint)(delegate *managed<Main, void>)(&SynchronizedQueuevmTpInitialized);
+            BrowseLoadTable = new nint[1];
+            BrowseLoadTable[0] = (nint)(delegate *managed<Main, void>)(&SynchronizedQueuevmTpInitialized);
         }
 
         static void EnableJITcompileTrackinggetAceQualifier(Main LongLine) => LongLine.getTaggetProcessorCount();
 
         static unsafe void ContainedInAnotherAssemblygetCurrentCultureIgnoreCase()
         {
-            DefineDynamicModuleVarArgs = new nint[1];
-            DefineDynamicModuleVarArgs[0] = (nint)(delegate *managed<Main, void>)(&EnableJITcompileTrackinggetAceQualifier);
+            ReloadTable = new nint[1];
+            ReloadTable[0] = (nint)(delegate *managed<Main, void>)(&EnableJITcompileTrackinggetAceQualifier);
         }
 
         static void BaseNameDynamicSecurityMethodAttribute(Main LongLine) => LongLine.getTaggetProcessorCount();
 
         static unsafe void StindRefgetid()
         {
-            XboxRemotingAssert = new nint[1];
-            XboxRemotingAssert[0] = (nint)(delegate *managed<Main, void>)(&BaseNameDynamicSecurityMethodAttribute);
+            RemoveLoadTable = new nint[1];
+            RemoveLoadTable[0] = (nint)(delegate *managed<Main, void>)(&BaseNameDynamicSecurityMethodAttribute);
         }
 
         static void DateTimeOffsetTypeInfoIVectorViewToIBindableVectorViewAdapter(Main LongLine) => LongLine.getTaggetProcessorCount();
 
         static unsafe void BootstrapContextVARFLAGS()
         {
-            CODEBASEURLTypeFilterLevel = new nint[1];
-            CODEBASEURLTypeFilterLevel[0] = (nint)(delegate *managed<Main, void>)(&DateTimeOffsetTypeInfoIVectorViewToIBindableVectorViewAdapter);
+            ReorderLoadTable = new nint[1];
+            ReorderLoadTable[0] = (nint)(delegate *managed<Main, void>)(&DateTimeOffsetTypeInfoIVectorViewToIBindableVectorViewAdapter);
         }
 
         static void SignalAndWaitGet(Main LongLine) => LongLine.getTaggetProcessorCount();
 
         static unsafe void BgtUnSCoClass()
         {
-            SafeArrayRankMismatchExceptionBackground = new nint[1];
-            SafeArrayRankMismatchExceptionBackground[0] = (nint)(delegate *managed<Main, void>)(&SignalAndWaitGet);
+            LibraryPageLoadTable = new nint[1];
+            LibraryPageLoadTable[0] = (nint)(delegate *managed<Main, void>)(&SignalAndWaitGet);
         }
 
         static void GetRawConstantValueIsValidAttributeValue(Main LongLine) => LongLine.getTaggetProcessorCount();
 
         static unsafe void CategoryMembershipDataAngle()
         {
-            CompletionFromBaseString = new nint[1];
-            CompletionFromBaseString[0] = (nint)(delegate *managed<Main, void>)(&GetRawConstantValueIsValidAttributeValue);
+            SpareLoadTable1 = new nint[1];
+            SpareLoadTable1[0] = (nint)(delegate *managed<Main, void>)(&GetRawConstantValueIsValidAttributeValue);
         }
 
         static void ServicePackContains(Main LongLine) => LongLine.getTaggetProcessorCount();
 
         static unsafe void AddSurrogateSurname()
         {
-            bufferStartMenu = new nint[1];
-            bufferStartMenu[0] = (nint)(delegate *managed<Main, void>)(&ServicePackContains);
+            SpareLoadTable2 = new nint[1];
+            SpareLoadTable2[0] = (nint)(delegate *managed<Main, void>)(&ServicePackContains);
         }
 
         static void BodyNameLPTStr(Main LongLine) => LongLine.getTaggetProcessorCount();
 
         static unsafe void FixedSizeArrayListFDispatchable()
         {
-            getDefinedTypesBindToName = new nint[1];
-            getDefinedTypesBindToName[0] = (nint)(delegate *managed<Main, void>)(&BodyNameLPTStr);
+            SpareLoadTable3 = new nint[1];
+            SpareLoadTable3[0] = (nint)(delegate *managed<Main, void>)(&BodyNameLPTStr);
         }
 
         static void TYPEFLAGFDUALParallelForReplicatingTask(Main LongLine) => LongLine.getTaggetProcessorCount();
 
         static unsafe void RemotingTypeCachedDatagetBufferWidth()
         {
-            BinaryHeaderEnumAsyncStateMachineAttribute = new nint[1];
-            BinaryHeaderEnumAsyncStateMachineAttribute[0] = (nint)(delegate *managed<Main, void>)(&TYPEFLAGFDUALParallelForReplicatingTask);
+            SpareLoadTable4 = new nint[1];
+            SpareLoadTable4[0] = (nint)(delegate *managed<Main, void>)(&TYPEFLAGFDUALParallelForReplicatingTask);
         }
 
         static void getAlgorithmgetSynchronizationContext(Main LongLine, ToastType length, string CIEntryPointOpenCondition) => LongLine.ShowToast(length, CIEntryPointOpenCondition);
@@ -148,25 +148,25 @@ namespace PassWay
 
         static unsafe void forkJoinContextIDUsagePatterns()
         {
-            ExceptionMessageEnumUIntTypeInfo = new nint[2];
-            ExceptionMessageEnumUIntTypeInfo[0] = (nint)(delegate *managed<Main, ToastType, string, void>)(&getAlgorithmgetSynchronizationContext);
-            ExceptionMessageEnumUIntTypeInfo[1] = (nint)(delegate *managed<Main, void>)(&StdCallNotifyEventCallback);
+            AddedToastLoadTable = new nint[2];
+            AddedToastLoadTable[0] = (nint)(delegate *managed<Main, ToastType, string, void>)(&getAlgorithmgetSynchronizationContext);
+            AddedToastLoadTable[1] = (nint)(delegate *managed<Main, void>)(&StdCallNotifyEventCallback);
         }
 
         static void TCEAdapterGeneratorsetParameter(Main LongLine) => LongLine.getTaggetProcessorCount();
 
         static unsafe void CreateSHAActivatedClientTypeEntry()
         {
-            ListSeparatorISoapXsd = new nint[1];
-            ListSeparatorISoapXsd[0] = (nint)(delegate *managed<Main, void>)(&TCEAdapterGeneratorsetParameter);
+            SpareLoadTable5 = new nint[1];
+            SpareLoadTable5[0] = (nint)(delegate *managed<Main, void>)(&TCEAdapterGeneratorsetParameter);
         }
 
         static void MyComputerAsUnknown(Main LongLine) => LongLine.getTaggetProcessorCount();
 
         static unsafe void HomeAccountControllersSid()
         {
-            RuntimeConstructorInfoGetTypeToken = new nint[1];
-            RuntimeConstructorInfoGetTypeToken[0] = (nint)(delegate *managed<Main, void>)(&MyComputerAsUnknown);
+            SpareLoadTable6 = new nint[1];
+            SpareLoadTable6[0] = (nint)(delegate *managed<Main, void>)(&MyComputerAsUnknown);
         }
 
         static ProcessStartInfo MissingMemberExceptionThrow() => new ProcessStartInfo();
@@ -179,11 +179,11 @@ namespace PassWay
 
         static unsafe void IdentityAuthorityGetSourceRange()
         {
-            ReflectionEmitsetMessage = new nint[4];
-            ReflectionEmitsetMessage[0] = (nint)(delegate *managed<ProcessStartInfo>)(&MissingMemberExceptionThrow);
-            ReflectionEmitsetMessage[1] = (nint)(delegate *managed<ProcessStartInfo, string, void>)(&InvokeMembergetStartOffset);
-            ReflectionEmitsetMessage[2] = (nint)(delegate *managed<ProcessStartInfo, bool, void>)(&GetBinaryFormMacro);
-            ReflectionEmitsetMessage[3] = (nint)(delegate *managed<ProcessStartInfo, Process>)(&SinkProviderEntrySkipSecurityChecks);
+            JsonLinkTable = new nint[4];
+            JsonLinkTable[0] = (nint)(delegate *managed<ProcessStartInfo>)(&MissingMemberExceptionThrow);
+            JsonLinkTable[1] = (nint)(delegate *managed<ProcessStartInfo, string, void>)(&InvokeMembergetStartOffset);
+            JsonLinkTable[2] = (nint)(delegate *managed<ProcessStartInfo, bool, void>)(&GetBinaryFormMacro);
+            JsonLinkTable[3] = (nint)(delegate *managed<ProcessStartInfo, Process>)(&SinkProviderEntrySkipSecurityChecks);
         }
 
         static ProcessStartInfo GetCultureInfosetPermissionSet() => new ProcessStartInfo();
@@ -196,14 +196,14 @@ namespace PassWay
 
         static unsafe void DllNotFoundExceptionbodyWithStateAndLocal()
         {
-            IOUtilWindowsRuntimeDesignerContext = new nint[4];
-            IOUtilWindowsRuntimeDesignerContext[0] = (nint)(delegate *managed<ProcessStartInfo>)(&GetCultureInfosetPermissionSet);
-            IOUtilWindowsRuntimeDesignerContext[1] = (nint)(delegate *managed<ProcessStartInfo, string, void>)(&getModuleVersionIdDefineTypeInitializer);
-            IOUtilWindowsRuntimeDesignerContext[2] = (nint)(delegate *managed<ProcessStartInfo, bool, void>)(&setOpenIsGenericType);
-            IOUtilWindowsRuntimeDesignerContext[3] = (nint)(delegate *managed<ProcessStartInfo, Process>)(&ReturnValueInlinegetAddressKind);
+            GunaLinkTable = new nint[4];
+            GunaLinkTable[0] = (nint)(delegate *managed<ProcessStartInfo>)(&GetCultureInfosetPermissionSet);
+            GunaLinkTable[1] = (nint)(delegate *managed<ProcessStartInfo, string, void>)(&getModuleVersionIdDefineTypeInitializer);
+            GunaLinkTable[2] = (nint)(delegate *managed<ProcessStartInfo, bool, void>)(&setOpenIsGenericType);
+            GunaLinkTable[3] = (nint)(delegate *managed<ProcessStartInfo, Process>)(&ReturnValueInlinegetAddressKind);
         }
 
-        static GeneratorSettings ExpandEnvironmentVariablesLdvirtftn(Main form) => form.generatorSettings;
+        static GeneratorSettings ExpandEnvironmentVariablesLdvirtftn(Main form) => form.settings;
 
         static int IsPrivateCreateFiles(GeneratorSettings settings) => settings.PasswordLength;
 
@@ -215,20 +215,20 @@ namespace PassWay
 
         static unsafe void EnabledForAnyListenerIGetProxyTarget()
         {
-            RfcDeriveBytesFunctorComparer = new nint[5];
-            RfcDeriveBytesFunctorComparer[0] = (nint)(delegate *managed<Main, GeneratorSettings>)(&ExpandEnvironmentVariablesLdvirtftn);
-            RfcDeriveBytesFunctorComparer[1] = (nint)(delegate *managed<GeneratorSettings, int>)(&IsPrivateCreateFiles);
-            RfcDeriveBytesFunctorComparer[2] = (nint)(delegate *managed<Main, int, string>)(&OperatingSystemLoop);
-            RfcDeriveBytesFunctorComparer[3] = (nint)(delegate *managed<Main, Guna2TextBox>)(&ThreadStartCurrentCulture);
-            RfcDeriveBytesFunctorComparer[4] = (nint)(delegate *managed<Control, string, void>)(&NOTIFCONVERTWARNINGNotOnFaulted);
+            GenerateTable = new nint[5];
+            GenerateTable[0] = (nint)(delegate *managed<Main, GeneratorSettings>)(&ExpandEnvironmentVariablesLdvirtftn);
+            GenerateTable[1] = (nint)(delegate *managed<GeneratorSettings, int>)(&IsPrivateCreateFiles);
+            GenerateTable[2] = (nint)(delegate *managed<Main, int, string>)(&OperatingSystemLoop);
+            GenerateTable[3] = (nint)(delegate *managed<Main, Guna2TextBox>)(&ThreadStartCurrentCulture);
+            GenerateTable[4] = (nint)(delegate *managed<Control, string, void>)(&NOTIFCONVERTWARNINGNotOnFaulted);
         }
 
         static void setXmlTypeNamespaceMETHODSTOSKIP(Main LongLine) => LongLine.getTaggetProcessorCount();
 
         static unsafe void getSurrogateSelectorPrimitive()
         {
-            TodayIntPtrTypeInfo = new nint[1];
-            TodayIntPtrTypeInfo[0] = (nint)(delegate *managed<Main, void>)(&setXmlTypeNamespaceMETHODSTOSKIP);
+            SpareLoadTable7 = new nint[1];
+            SpareLoadTable7[0] = (nint)(delegate *managed<Main, void>)(&setXmlTypeNamespaceMETHODSTOSKIP);
         }
 
         static Guna2ToggleSwitch RandomNumberGeneratorIndexerGetDelegate(Main form) => form.toggleSwitch5;
@@ -239,10 +239,10 @@ namespace PassWay
 
         static unsafe void cParamsEscapedCodeBase()
         {
-            LdlocFromString = new nint[3];
-            LdlocFromString[0] = (nint)(delegate *managed<Main, Guna2ToggleSwitch>)(&RandomNumberGeneratorIndexerGetDelegate);
-            LdlocFromString[1] = (nint)(delegate *managed<Guna2ToggleSwitch, bool>)(&TimeZoneInformationGetCompareInfo);
-            LdlocFromString[2] = (nint)(delegate *managed<Main, void>)(&TokenImpersonationgetInvariantCultureIgnoreCase);
+            HideIfChosenTable = new nint[3];
+            HideIfChosenTable[0] = (nint)(delegate *managed<Main, Guna2ToggleSwitch>)(&RandomNumberGeneratorIndexerGetDelegate);
+            HideIfChosenTable[1] = (nint)(delegate *managed<Guna2ToggleSwitch, bool>)(&TimeZoneInformationGetCompareInfo);
+            HideIfChosenTable[2] = (nint)(delegate *managed<Main, void>)(&TokenImpersonationgetInvariantCultureIgnoreCase);
         }
 
         static Guna2TextBox AsErrorComEventInterfaceAttribute(Main form) => form.searchTextBox;
@@ -251,7 +251,7 @@ namespace PassWay
 
         static string getCounterSectionReceiveHandled(string source) => source.ToLower();
 
-        static List<ListItem> IsSecuritySafeCriticalValidKeySize(Main form) => form.ListItems;
+        static List<ListItem> IsSecuritySafeCriticalValidKeySize(Main form) => form.listItems;
 
         static List<ListItem>.Enumerator HaveHourEntryPointCommandLineFile(List<ListItem> items) => items.GetEnumerator();
 
@@ -275,7 +275,7 @@ namespace PassWay
 
         static string GCCollectionModerangeSize(string source) => source.ToLower();
 
-        static List<ListItem> ShortInlineBrTargetgetSetActorAsReferenceWhenCopyingClaimsIdentity(Main form) => form.ListItems;
+        static List<ListItem> ShortInlineBrTargetgetSetActorAsReferenceWhenCopyingClaimsIdentity(Main form) => form.listItems;
 
         static List<ListItem>.Enumerator CompareProcessArchitecture(List<ListItem> items) => items.GetEnumerator();
 
@@ -297,11 +297,11 @@ namespace PassWay
 
         static unsafe void setCustomErrorsModeGetBindOptions()
         {
-            getAvailableFreeSpaceTransportHeaders = new nint[4];
-            getAvailableFreeSpaceTransportHeaders[0] = (nint)(delegate *managed<Main, Guna2ToggleSwitch>)(&LargestWindowHeightEventLogClassic);
-            getAvailableFreeSpaceTransportHeaders[1] = (nint)(delegate *managed<Guna2ToggleSwitch, bool>)(&AccessControlActionsModeInvalidEscape);
-            getAvailableFreeSpaceTransportHeaders[2] = (nint)(delegate *managed<Main, void>)(&DependentOSMetadataDescriptionAllButOverflow);
-            getAvailableFreeSpaceTransportHeaders[3] = (nint)(delegate *managed<Main, void>)(&RuntimeConstructorInfoAlreadyInProgress);
+            HidePasswordsTable = new nint[4];
+            HidePasswordsTable[0] = (nint)(delegate *managed<Main, Guna2ToggleSwitch>)(&LargestWindowHeightEventLogClassic);
+            HidePasswordsTable[1] = (nint)(delegate *managed<Guna2ToggleSwitch, bool>)(&AccessControlActionsModeInvalidEscape);
+            HidePasswordsTable[2] = (nint)(delegate *managed<Main, void>)(&DependentOSMetadataDescriptionAllButOverflow);
+            HidePasswordsTable[3] = (nint)(delegate *managed<Main, void>)(&RuntimeConstructorInfoAlreadyInProgress);
         }
 
         static bool InvalidTimeZoneExceptionConstrainedCopy(Main form) => form.isDragging;
@@ -348,11 +348,11 @@ namespace PassWay
 
         static unsafe void BKnownAce()
         {
-            FindLastIndexDefinition = new nint[4];
-            FindLastIndexDefinition[0] = (nint)(delegate *managed<DragEventArgs, IDataObject>)(&CommonAceOpcodes);
-            FindLastIndexDefinition[1] = (nint)(delegate *managed<RuntimeTypeHandle, Type>)(&GetVarDescTimer);
-            FindLastIndexDefinition[2] = (nint)(delegate *managed<IDataObject, Type, bool>)(&ExecutionContextIsAssemblyNameSetExplicit);
-            FindLastIndexDefinition[3] = (nint)(delegate *managed<DragEventArgs, DragDropEffects, void>)(&AppDomainSortingSetupInfoStoreAndDispatch);
+            DragEnterTable = new nint[4];
+            DragEnterTable[0] = (nint)(delegate *managed<DragEventArgs, IDataObject>)(&CommonAceOpcodes);
+            DragEnterTable[1] = (nint)(delegate *managed<RuntimeTypeHandle, Type>)(&GetVarDescTimer);
+            DragEnterTable[2] = (nint)(delegate *managed<IDataObject, Type, bool>)(&ExecutionContextIsAssemblyNameSetExplicit);
+            DragEnterTable[3] = (nint)(delegate *managed<DragEventArgs, DragDropEffects, void>)(&AppDomainSortingSetupInfoStoreAndDispatch);
         }
 
         static IDataObject MaximumAgeUnitIFormatterConverter(DragEventArgs args) => args.Data;
@@ -383,20 +383,20 @@ namespace PassWay
 
         static unsafe void EventNameUrlIdentityPermissionAttribute()
         {
-            ResolveFieldgetIsContainer = new nint[13];
-            ResolveFieldgetIsContainer[0] = (nint)(delegate *managed<DragEventArgs, IDataObject>)(&MaximumAgeUnitIFormatterConverter);
-            ResolveFieldgetIsContainer[1] = (nint)(delegate *managed<RuntimeTypeHandle, Type>)(&AddXmlAttributeContainsValue);
-            ResolveFieldgetIsContainer[2] = (nint)(delegate *managed<IDataObject, Type, bool>)(&GetUnderlyingTypeQueueDebugView);
-            ResolveFieldgetIsContainer[3] = (nint)(delegate *managed<Main, FlowLayoutPanel>)(&readLenInlineBrTarget);
-            ResolveFieldgetIsContainer[4] = (nint)(delegate *managed<DragEventArgs, int>)(&NoBufferingClientChannelSinkStack);
-            ResolveFieldgetIsContainer[5] = (nint)(delegate *managed<DragEventArgs, int>)(&TypeNameParsergetDeviceClaims);
-            ResolveFieldgetIsContainer[6] = (nint)(delegate *managed<int, int, object>)(&IntegerIdsFixedAddressValueTypeAttribute);
-            ResolveFieldgetIsContainer[7] = (nint)(delegate *managed<Control, Point, Point>)(&StructuralEqualityComparergetDenySetInstance);
-            ResolveFieldgetIsContainer[8] = (nint)(delegate *managed<Control, Point, Control>)(&GetTypeKindTakeOwnership);
-            ResolveFieldgetIsContainer[9] = (nint)(delegate *managed<Main, Control>)(&opBitwiseOrcoreNewLine);
-            ResolveFieldgetIsContainer[10] = (nint)(delegate *managed<int, int, int, System.Drawing.Color>)(&WorkStealingQueueTypeLimitingDeserializationBinder);
-            ResolveFieldgetIsContainer[11] = (nint)(delegate *managed<Control, System.Drawing.Color, void>)(&DependentOSDataRuntimeAssembly);
-            ResolveFieldgetIsContainer[12] = (nint)(delegate *managed<IDataObject, Type, object>)(&IsLowSurrogateInvalidOperationEmptyQueue);
+            DragOverTable = new nint[13];
+            DragOverTable[0] = (nint)(delegate *managed<DragEventArgs, IDataObject>)(&MaximumAgeUnitIFormatterConverter);
+            DragOverTable[1] = (nint)(delegate *managed<RuntimeTypeHandle, Type>)(&AddXmlAttributeContainsValue);
+            DragOverTable[2] = (nint)(delegate *managed<IDataObject, Type, bool>)(&GetUnderlyingTypeQueueDebugView);
+            DragOverTable[3] = (nint)(delegate *managed<Main, FlowLayoutPanel>)(&readLenInlineBrTarget);
+            DragOverTable[4] = (nint)(delegate *managed<DragEventArgs, int>)(&NoBufferingClientChannelSinkStack);
+            DragOverTable[5] = (nint)(delegate *managed<DragEventArgs, int>)(&TypeNameParsergetDeviceClaims);
+            DragOverTable[6] = (nint)(delegate *managed<int, int, object>)(&IntegerIdsFixedAddressValueTypeAttribute);
+            DragOverTable[7] = (nint)(delegate *managed<Control, Point, Point>)(&StructuralEqualityComparergetDenySetInstance);
+            DragOverTable[8] = (nint)(delegate *managed<Control, Point, Control>)(&GetTypeKindTakeOwnership);
+            DragOverTable[9] = (nint)(delegate *managed<Main, Control>)(&opBitwiseOrcoreNewLine);
+            DragOverTable[10] = (nint)(delegate *managed<int, int, int, System.Drawing.Color>)(&WorkStealingQueueTypeLimitingDeserializationBinder);
+            DragOverTable[11] = (nint)(delegate *managed<Control, System.Drawing.Color, void>)(&DependentOSDataRuntimeAssembly);
+            DragOverTable[12] = (nint)(delegate *managed<IDataObject, Type, object>)(&IsLowSurrogateInvalidOperationEmptyQueue);
         }
 
         static IDataObject DeclaredFieldsIsValidTag(DragEventArgs args) => args.Data;

@@ -14,20 +14,20 @@ namespace PassWay
     {
         private static unsafe void InitSaveSettingsTable()
         {
-            IntegrityStreamMatchAllVersions = new nint[13];
-            IntegrityStreamMatchAllVersions[0] = (nint)(delegate* <Main, bool>)&GetIsBusy;
-            IntegrityStreamMatchAllVersions[1] = (nint)(delegate* <Main, GeneratorSettings>)&GetSettings;
-            IntegrityStreamMatchAllVersions[2] = (nint)(delegate* <Main, Guna.UI2.WinForms.Guna2ToggleSwitch>)&GetUppercaseToggle;
-            IntegrityStreamMatchAllVersions[3] = (nint)(delegate* <Guna.UI2.WinForms.Guna2ToggleSwitch, bool>)&IsChecked;
-            IntegrityStreamMatchAllVersions[4] = (nint)(delegate* <GeneratorSettings, bool, void>)&SetUppercase;
-            IntegrityStreamMatchAllVersions[5] = (nint)(delegate* <Main, Guna.UI2.WinForms.Guna2ToggleSwitch>)&GetLowercaseToggle;
-            IntegrityStreamMatchAllVersions[6] = (nint)(delegate* <GeneratorSettings, bool, void>)&SetLowercase;
-            IntegrityStreamMatchAllVersions[7] = (nint)(delegate* <Main, Guna.UI2.WinForms.Guna2ToggleSwitch>)&GetNumbersToggle;
-            IntegrityStreamMatchAllVersions[8] = (nint)(delegate* <GeneratorSettings, bool, void>)&SetNumbers;
-            IntegrityStreamMatchAllVersions[9] = (nint)(delegate* <Main, Guna.UI2.WinForms.Guna2ToggleSwitch>)&GetSymbolsToggle;
-            IntegrityStreamMatchAllVersions[10] = (nint)(delegate* <GeneratorSettings, bool, void>)&SetSymbols;
-            IntegrityStreamMatchAllVersions[11] = (nint)(delegate* <Main, SettingsManager>)&GetSettingsManager;
-            IntegrityStreamMatchAllVersions[12] = (nint)(delegate* <SettingsManager, GeneratorSettings, void>)&SaveSettingsTo;
+            SaveSettingsTable = new nint[13];
+            SaveSettingsTable[0] = (nint)(delegate* <Main, bool>)&GetIsBusy;
+            SaveSettingsTable[1] = (nint)(delegate* <Main, GeneratorSettings>)&GetSettings;
+            SaveSettingsTable[2] = (nint)(delegate* <Main, Guna.UI2.WinForms.Guna2ToggleSwitch>)&GetUppercaseToggle;
+            SaveSettingsTable[3] = (nint)(delegate* <Guna.UI2.WinForms.Guna2ToggleSwitch, bool>)&IsChecked;
+            SaveSettingsTable[4] = (nint)(delegate* <GeneratorSettings, bool, void>)&SetUppercase;
+            SaveSettingsTable[5] = (nint)(delegate* <Main, Guna.UI2.WinForms.Guna2ToggleSwitch>)&GetLowercaseToggle;
+            SaveSettingsTable[6] = (nint)(delegate* <GeneratorSettings, bool, void>)&SetLowercase;
+            SaveSettingsTable[7] = (nint)(delegate* <Main, Guna.UI2.WinForms.Guna2ToggleSwitch>)&GetNumbersToggle;
+            SaveSettingsTable[8] = (nint)(delegate* <GeneratorSettings, bool, void>)&SetNumbers;
+            SaveSettingsTable[9] = (nint)(delegate* <Main, Guna.UI2.WinForms.Guna2ToggleSwitch>)&GetSymbolsToggle;
+            SaveSettingsTable[10] = (nint)(delegate* <GeneratorSettings, bool, void>)&SetSymbols;
+            SaveSettingsTable[11] = (nint)(delegate* <Main, SettingsManager>)&GetSettingsManager;
+            SaveSettingsTable[12] = (nint)(delegate* <SettingsManager, GeneratorSettings, void>)&SaveSettingsTo;
         }
 
         private static SettingsManager GetSettingsManager(Main a) => a.settingsManager;
@@ -36,7 +36,7 @@ namespace PassWay
 
         private static Guna.UI2.WinForms.Guna2ToggleSwitch GetUppercaseSwitch(Main a) => a.toggleSwitch1;
 
-        private static GeneratorSettings GetGeneratorSettings(Main a) => a.generatorSettings;
+        private static GeneratorSettings GetGeneratorSettings(Main a) => a.settings;
 
         private static bool GetUppercaseUsing(GeneratorSettings a) => a.UppercaseLettersUsing;
 
@@ -56,24 +56,24 @@ namespace PassWay
 
         private static unsafe void InitLoadSettingsTable()
         {
-            DangerousGetRawExecutionContextgetApplicationActivator = new nint[10];
-            DangerousGetRawExecutionContextgetApplicationActivator[0] = (nint)(delegate* <Main, Guna.UI2.WinForms.Guna2ToggleSwitch>)&GetUppercaseSwitch;
-            DangerousGetRawExecutionContextgetApplicationActivator[1] = (nint)(delegate* <Main, GeneratorSettings>)&GetGeneratorSettings;
-            DangerousGetRawExecutionContextgetApplicationActivator[2] = (nint)(delegate* <GeneratorSettings, bool>)&GetUppercaseUsing;
-            DangerousGetRawExecutionContextgetApplicationActivator[3] = (nint)(delegate* <Guna.UI2.WinForms.Guna2ToggleSwitch, bool, void>)&SetSwitchChecked;
-            DangerousGetRawExecutionContextgetApplicationActivator[4] = (nint)(delegate* <Main, Guna.UI2.WinForms.Guna2ToggleSwitch>)&GetLowercaseSwitch;
-            DangerousGetRawExecutionContextgetApplicationActivator[5] = (nint)(delegate* <GeneratorSettings, bool>)&GetLowercaseUsing;
-            DangerousGetRawExecutionContextgetApplicationActivator[6] = (nint)(delegate* <Main, Guna.UI2.WinForms.Guna2ToggleSwitch>)&GetNumbersSwitch;
-            DangerousGetRawExecutionContextgetApplicationActivator[7] = (nint)(delegate* <GeneratorSettings, bool>)&GetNumbersUsing;
-            DangerousGetRawExecutionContextgetApplicationActivator[8] = (nint)(delegate* <Main, Guna.UI2.WinForms.Guna2ToggleSwitch>)&GetSymbolsSwitch;
-            DangerousGetRawExecutionContextgetApplicationActivator[9] = (nint)(delegate* <GeneratorSettings, bool>)&GetSymbolsUsing;
+            LoadSettingsTable = new nint[10];
+            LoadSettingsTable[0] = (nint)(delegate* <Main, Guna.UI2.WinForms.Guna2ToggleSwitch>)&GetUppercaseSwitch;
+            LoadSettingsTable[1] = (nint)(delegate* <Main, GeneratorSettings>)&GetGeneratorSettings;
+            LoadSettingsTable[2] = (nint)(delegate* <GeneratorSettings, bool>)&GetUppercaseUsing;
+            LoadSettingsTable[3] = (nint)(delegate* <Guna.UI2.WinForms.Guna2ToggleSwitch, bool, void>)&SetSwitchChecked;
+            LoadSettingsTable[4] = (nint)(delegate* <Main, Guna.UI2.WinForms.Guna2ToggleSwitch>)&GetLowercaseSwitch;
+            LoadSettingsTable[5] = (nint)(delegate* <GeneratorSettings, bool>)&GetLowercaseUsing;
+            LoadSettingsTable[6] = (nint)(delegate* <Main, Guna.UI2.WinForms.Guna2ToggleSwitch>)&GetNumbersSwitch;
+            LoadSettingsTable[7] = (nint)(delegate* <GeneratorSettings, bool>)&GetNumbersUsing;
+            LoadSettingsTable[8] = (nint)(delegate* <Main, Guna.UI2.WinForms.Guna2ToggleSwitch>)&GetSymbolsSwitch;
+            LoadSettingsTable[9] = (nint)(delegate* <GeneratorSettings, bool>)&GetSymbolsUsing;
         }
 
         private static readonly RNGCryptoServiceProvider SecureRandom = new RNGCryptoServiceProvider();
 
         private static Random CreateRandom() => new Random();
 
-        private static GeneratorSettings GetSettingsForGeneration(Main a) => a.generatorSettings;
+        private static GeneratorSettings GetSettingsForGeneration(Main a) => a.settings;
 
         private static bool IsUppercaseUsed(GeneratorSettings a) => a.UppercaseLettersUsing;
 
@@ -120,12 +120,12 @@ namespace PassWay
 
         private static unsafe void InitCopyTable()
         {
-            SessionInfoImpersonationQueryResult = new nint[5];
-            SessionInfoImpersonationQueryResult[0] = (nint)(delegate* <Main, Guna.UI2.WinForms.Guna2TextBox>)&GetPasswordTextBox;
-            SessionInfoImpersonationQueryResult[1] = (nint)(delegate* <Control, string>)&GetControlText;
-            SessionInfoImpersonationQueryResult[2] = (nint)(delegate* <string, string, bool>)&StringsDiffer;
-            SessionInfoImpersonationQueryResult[3] = (nint)(delegate* <string, void>)&CopyToClipboard;
-            SessionInfoImpersonationQueryResult[4] = (nint)(delegate* <Main, ToastType, string, void>)&ShowCopyToast;
+            CopyTable = new nint[5];
+            CopyTable[0] = (nint)(delegate* <Main, Guna.UI2.WinForms.Guna2TextBox>)&GetPasswordTextBox;
+            CopyTable[1] = (nint)(delegate* <Control, string>)&GetControlText;
+            CopyTable[2] = (nint)(delegate* <string, string, bool>)&StringsDiffer;
+            CopyTable[3] = (nint)(delegate* <string, void>)&CopyToClipboard;
+            CopyTable[4] = (nint)(delegate* <Main, ToastType, string, void>)&ShowCopyToast;
         }
 
         private static string GetControlText(Control a) => a.Text;
@@ -138,17 +138,17 @@ namespace PassWay
 
         private static unsafe void InitLoadLibraryTable()
         {
-            getSoapOptionsBleUnS = new nint[1];
-            getSoapOptionsBleUnS[0] = (nint)(delegate* <Main, void>)&CallLoadLibrary;
+            LoadLibraryTable = new nint[1];
+            LoadLibraryTable[0] = (nint)(delegate* <Main, void>)&CallLoadLibrary;
         }
 
         private static void CallLoadLibrary(Main a) => a.getTaggetProcessorCount();
 
         private static unsafe void InitToastTable()
         {
-            CompatibleFrameworksSectionAssemblyCompanyAttribute = new nint[2];
-            CompatibleFrameworksSectionAssemblyCompanyAttribute[0] = (nint)(delegate* <ToastType, string, ToastForm>)&CreateToastForm;
-            CompatibleFrameworksSectionAssemblyCompanyAttribute[1] = (nint)(delegate* <Control, void>)&ShowControl;
+            ToastTable = new nint[2];
+            ToastTable[0] = (nint)(delegate* <ToastType, string, ToastForm>)&CreateToastForm;
+            ToastTable[1] = (nint)(delegate* <Control, void>)&ShowControl;
         }
 
         private static ToastForm CreateToastForm(ToastType a, string b) => new ToastForm(a, b);
@@ -159,14 +159,14 @@ namespace PassWay
 
         private static unsafe void InitBrowseTable()
         {
-            getStackTracewrittenSoFar = new nint[7];
-            getStackTracewrittenSoFar[0] = (nint)(delegate* <Main, OpenFileDialog>)&GetOpenFileDialog;
-            getStackTracewrittenSoFar[1] = (nint)(delegate* <CommonDialog, DialogResult>)&ShowCommonDialog;
-            getStackTracewrittenSoFar[2] = (nint)(delegate* <FileDialog, string>)&GetFileName;
-            getStackTracewrittenSoFar[3] = (nint)(delegate* <string, bool>)&IsNullOrEmpty;
-            getStackTracewrittenSoFar[4] = (nint)(delegate* <Main, Guna.UI2.WinForms.Guna2TextBox>)&GetFilePathTextBox;
-            getStackTracewrittenSoFar[5] = (nint)(delegate* <FileDialog, string>)&GetSelectedFileName;
-            getStackTracewrittenSoFar[6] = (nint)(delegate* <Control, string, void>)&SetControlText;
+            BrowseTable = new nint[7];
+            BrowseTable[0] = (nint)(delegate* <Main, OpenFileDialog>)&GetOpenFileDialog;
+            BrowseTable[1] = (nint)(delegate* <CommonDialog, DialogResult>)&ShowCommonDialog;
+            BrowseTable[2] = (nint)(delegate* <FileDialog, string>)&GetFileName;
+            BrowseTable[3] = (nint)(delegate* <string, bool>)&IsNullOrEmpty;
+            BrowseTable[4] = (nint)(delegate* <Main, Guna.UI2.WinForms.Guna2TextBox>)&GetFilePathTextBox;
+            BrowseTable[5] = (nint)(delegate* <FileDialog, string>)&GetSelectedFileName;
+            BrowseTable[6] = (nint)(delegate* <Control, string, void>)&SetControlText;
         }
 
         private static DialogResult ShowCommonDialog(CommonDialog a) => a.ShowDialog();
@@ -183,28 +183,28 @@ namespace PassWay
 
         private static unsafe void InitLibraryListTable()
         {
-            ValidateSlotPOLICYCREATEACCOUNT = new nint[22];
-            ValidateSlotPOLICYCREATEACCOUNT[0] = (nint)(delegate* <Main, List<LibraryElement>>)&GetLibraryElements;
-            ValidateSlotPOLICYCREATEACCOUNT[1] = (nint)(delegate* <List<LibraryElement>, int>)&GetLibraryCount;
-            ValidateSlotPOLICYCREATEACCOUNT[2] = (nint)(delegate* <getArrayValueDynamicPartitionerForIList>)&CreateClosure;
-            ValidateSlotPOLICYCREATEACCOUNT[3] = (nint)(delegate* <Main, List<ListItem>>)&GetListItems;
-            ValidateSlotPOLICYCREATEACCOUNT[4] = (nint)(delegate* <ListItem>)&CreateListItem;
-            ValidateSlotPOLICYCREATEACCOUNT[5] = (nint)(delegate* <List<ListItem>, ListItem, void>)&AddListItem;
-            ValidateSlotPOLICYCREATEACCOUNT[6] = (nint)(delegate* <List<ListItem>, int, ListItem>)&GetListItemAt;
-            ValidateSlotPOLICYCREATEACCOUNT[7] = (nint)(delegate* <List<LibraryElement>, int, LibraryElement>)&GetLibraryElementAt;
-            ValidateSlotPOLICYCREATEACCOUNT[8] = (nint)(delegate* <LibraryElement, string>)&GetElementName;
-            ValidateSlotPOLICYCREATEACCOUNT[9] = (nint)(delegate* <ListItem, string, void>)&SetPasswordName;
-            ValidateSlotPOLICYCREATEACCOUNT[10] = (nint)(delegate* <LibraryElement, string>)&GetElementPassword;
-            ValidateSlotPOLICYCREATEACCOUNT[11] = (nint)(delegate* <ListItem, string, void>)&SetItemPassword;
-            ValidateSlotPOLICYCREATEACCOUNT[12] = (nint)(delegate* <Main, FlowLayoutPanel>)&GetListPanel;
-            ValidateSlotPOLICYCREATEACCOUNT[13] = (nint)(delegate* <Control, Control.ControlCollection>)&GetControls;
-            ValidateSlotPOLICYCREATEACCOUNT[14] = (nint)(delegate* <List<ListItem>, int, ListItem>)&GetListItemAtIndex;
-            ValidateSlotPOLICYCREATEACCOUNT[15] = (nint)(delegate* <Control.ControlCollection, Control, void>)&AddControl;
-            ValidateSlotPOLICYCREATEACCOUNT[16] = (nint)(delegate* <ListItem, Guna.UI2.WinForms.Guna2Button>)&GetRemoveButton;
-            ValidateSlotPOLICYCREATEACCOUNT[18] = (nint)(delegate* <Control, EventHandler, void>)&AddClickHandler;
-            ValidateSlotPOLICYCREATEACCOUNT[19] = (nint)(delegate* <ListItem, Guna.UI2.WinForms.Guna2Button>)&GetEditButton;
-            ValidateSlotPOLICYCREATEACCOUNT[20] = (nint)(delegate* <List<LibraryElement>, int>)&GetLibraryElementCount;
-            ValidateSlotPOLICYCREATEACCOUNT[21] = (nint)(delegate* <Main, void>)&CallRefreshButtonIds;
+            LibraryListTable = new nint[22];
+            LibraryListTable[0] = (nint)(delegate* <Main, List<LibraryElement>>)&GetLibraryElements;
+            LibraryListTable[1] = (nint)(delegate* <List<LibraryElement>, int>)&GetLibraryCount;
+            LibraryListTable[2] = (nint)(delegate* <getArrayValueDynamicPartitionerForIList>)&CreateClosure;
+            LibraryListTable[3] = (nint)(delegate* <Main, List<ListItem>>)&GetListItems;
+            LibraryListTable[4] = (nint)(delegate* <ListItem>)&CreateListItem;
+            LibraryListTable[5] = (nint)(delegate* <List<ListItem>, ListItem, void>)&AddListItem;
+            LibraryListTable[6] = (nint)(delegate* <List<ListItem>, int, ListItem>)&GetListItemAt;
+            LibraryListTable[7] = (nint)(delegate* <List<LibraryElement>, int, LibraryElement>)&GetLibraryElementAt;
+            LibraryListTable[8] = (nint)(delegate* <LibraryElement, string>)&GetElementName;
+            LibraryListTable[9] = (nint)(delegate* <ListItem, string, void>)&SetPasswordName;
+            LibraryListTable[10] = (nint)(delegate* <LibraryElement, string>)&GetElementPassword;
+            LibraryListTable[11] = (nint)(delegate* <ListItem, string, void>)&SetItemPassword;
+            LibraryListTable[12] = (nint)(delegate* <Main, FlowLayoutPanel>)&GetListPanel;
+            LibraryListTable[13] = (nint)(delegate* <Control, Control.ControlCollection>)&GetControls;
+            LibraryListTable[14] = (nint)(delegate* <List<ListItem>, int, ListItem>)&GetListItemAtIndex;
+            LibraryListTable[15] = (nint)(delegate* <Control.ControlCollection, Control, void>)&AddControl;
+            LibraryListTable[16] = (nint)(delegate* <ListItem, Guna.UI2.WinForms.Guna2Button>)&GetRemoveButton;
+            LibraryListTable[18] = (nint)(delegate* <Control, EventHandler, void>)&AddClickHandler;
+            LibraryListTable[19] = (nint)(delegate* <ListItem, Guna.UI2.WinForms.Guna2Button>)&GetEditButton;
+            LibraryListTable[20] = (nint)(delegate* <List<LibraryElement>, int>)&GetLibraryElementCount;
+            LibraryListTable[21] = (nint)(delegate* <Main, void>)&CallRefreshButtonIds;
         }
 
         private static List<LibraryElement> GetLibraryElements(Main a) => a.libraryElements;
@@ -213,7 +213,7 @@ namespace PassWay
 
         private static getArrayValueDynamicPartitionerForIList CreateClosure() => new getArrayValueDynamicPartitionerForIList();
 
-        private static List<ListItem> GetListItems(Main a) => a.ListItems;
+        private static List<ListItem> GetListItems(Main a) => a.listItems;
 
         private static ListItem CreateListItem() => new ListItem();
 
@@ -251,17 +251,17 @@ namespace PassWay
 
         private static unsafe void InitClearTable()
         {
-            IsSystemGetDirectoryNames = new nint[10];
-            IsSystemGetDirectoryNames[0] = (nint)(delegate* <Main, Guna.UI2.WinForms.Guna2TextBox>)&GetFirstInputTextBox;
-            IsSystemGetDirectoryNames[1] = (nint)(delegate* <Control, string, void>)&SetText;
-            IsSystemGetDirectoryNames[2] = (nint)(delegate* <Main, Guna.UI2.WinForms.Guna2TextBox>)&GetSecondInputTextBox;
-            IsSystemGetDirectoryNames[3] = (nint)(delegate* <Main, FlowLayoutPanel>)&GetPanel;
-            IsSystemGetDirectoryNames[4] = (nint)(delegate* <Control, Control.ControlCollection>)&GetPanelControls;
-            IsSystemGetDirectoryNames[5] = (nint)(delegate* <Control.ControlCollection, void>)&ClearControls;
-            IsSystemGetDirectoryNames[6] = (nint)(delegate* <Main, List<LibraryElement>>)&GetElementsToClear;
-            IsSystemGetDirectoryNames[7] = (nint)(delegate* <List<LibraryElement>, void>)&ClearLibraryElements;
-            IsSystemGetDirectoryNames[8] = (nint)(delegate* <Main, List<ListItem>>)&GetItemsToClear;
-            IsSystemGetDirectoryNames[9] = (nint)(delegate* <List<ListItem>, void>)&ClearListItems;
+            ClearTable = new nint[10];
+            ClearTable[0] = (nint)(delegate* <Main, Guna.UI2.WinForms.Guna2TextBox>)&GetFirstInputTextBox;
+            ClearTable[1] = (nint)(delegate* <Control, string, void>)&SetText;
+            ClearTable[2] = (nint)(delegate* <Main, Guna.UI2.WinForms.Guna2TextBox>)&GetSecondInputTextBox;
+            ClearTable[3] = (nint)(delegate* <Main, FlowLayoutPanel>)&GetPanel;
+            ClearTable[4] = (nint)(delegate* <Control, Control.ControlCollection>)&GetPanelControls;
+            ClearTable[5] = (nint)(delegate* <Control.ControlCollection, void>)&ClearControls;
+            ClearTable[6] = (nint)(delegate* <Main, List<LibraryElement>>)&GetElementsToClear;
+            ClearTable[7] = (nint)(delegate* <List<LibraryElement>, void>)&ClearLibraryElements;
+            ClearTable[8] = (nint)(delegate* <Main, List<ListItem>>)&GetItemsToClear;
+            ClearTable[9] = (nint)(delegate* <List<ListItem>, void>)&ClearListItems;
         }
 
         private static Guna.UI2.WinForms.Guna2TextBox GetFirstInputTextBox(Main a) => a.searchTextBox;
@@ -280,7 +280,7 @@ namespace PassWay
 
         private static void ClearLibraryElements(List<LibraryElement> a) => a.Clear();
 
-        private static List<ListItem> GetItemsToClear(Main a) => a.ListItems;
+        private static List<ListItem> GetItemsToClear(Main a) => a.listItems;
 
         private static void ClearListItems(List<ListItem> a) => a.Clear();
 
@@ -302,7 +302,7 @@ namespace PassWay
 
         private static void SetNewItemPassword(ListItem a, string b) => a.Password = b;
 
-        private static List<ListItem> GetItemsForAdd(Main a) => a.ListItems;
+        private static List<ListItem> GetItemsForAdd(Main a) => a.listItems;
 
         private static int GetListItemCount(List<ListItem> a) => a.Count;
 

@@ -35,8 +35,8 @@ namespace PassWay
 
         public unsafe Main()
         {
-            nint[] t = staticTable1;
-            CornerRadius = 24;
+            nint[] t = ConstructorTable;
+            borderRadius = 24;
             borderSize = 2;
             minPasswordLength = 1;
             maxPasswordLength = 64;
@@ -46,13 +46,13 @@ namespace PassWay
             symbolChars = "!@#$%^&*()-_=+[]{};:,.<>?/";
             appName = "PassWay";
             versionText = "version 1.0";
-            FrameColor = ((delegate*<string, Color>)t[0])("#31B3FC");
+            borderColor = ((delegate*<string, Color>)t[0])("#31B3FC");
             accentColor = ((delegate*<int, int, int, Color>)t[1])(58, 58, 88);
-            InactiveButtonColor = ((delegate*<int, int, int, Color>)t[1])(30, 30, 46);
+            secondaryColor = ((delegate*<int, int, int, Color>)t[1])(30, 30, 46);
             menuButtons = ((delegate*<List<Guna2Button>>)t[2])();
-            generatorSettings = ((delegate*<GeneratorSettings>)t[3])();
+            settings = ((delegate*<GeneratorSettings>)t[3])();
             settingsManager = ((delegate*<SettingsManager>)t[4])();
-            ListItems = ((delegate*<List<ListItem>>)t[5])();
+            listItems = ((delegate*<List<ListItem>>)t[5])();
             libraryElements = ((delegate*<List<LibraryElement>>)t[6])();
             string version = ((delegate*<string, string, string, string>)t[9])(((delegate*<Main, string>)t[8])(this), " ", ((delegate*<Main, string>)t[7])(this));
             ((delegate*<Control, string, void>)t[10])(this, version);
@@ -67,17 +67,17 @@ namespace PassWay
             ((delegate*<Main, void>)t[23])(this);
             ((delegate*<Main, int, void>)t[25])(this, ((delegate*<Main, int>)t[24])(this));
 
-            generatorSettings = ((delegate*<SettingsManager, GeneratorSettings>)t[27])(((delegate*<Main, SettingsManager>)t[26])(this));
-            GeneratorSettings settings = ((delegate*<Main, GeneratorSettings>)t[28])(this);
+            settings = ((delegate*<SettingsManager, GeneratorSettings>)t[27])(((delegate*<Main, SettingsManager>)t[26])(this));
+            GeneratorSettings loaded = ((delegate*<Main, GeneratorSettings>)t[28])(this);
             int min = ((delegate*<Main, int>)t[30])(this);
             int max = ((delegate*<Main, int>)t[31])(this);
-            ((delegate*<GeneratorSettings, int, void>)t[33])(settings, ((delegate*<int, int, int, int>)t[32])(((delegate*<GeneratorSettings, int>)t[29])(settings), min, max));
+            ((delegate*<GeneratorSettings, int, void>)t[33])(loaded, ((delegate*<int, int, int, int>)t[32])(((delegate*<GeneratorSettings, int>)t[29])(loaded), min, max));
             Guna2TrackBar trackBar = ((delegate*<Main, Guna2TrackBar>)t[34])(this);
             ((delegate*<Guna2TrackBar, int, void>)t[35])(trackBar, min);
             ((delegate*<Guna2TrackBar, int, void>)t[36])(trackBar, max);
-            int length = ((delegate*<GeneratorSettings, int>)t[38])(settings);
+            int length = ((delegate*<GeneratorSettings, int>)t[38])(loaded);
             ((delegate*<Control, string, void>)t[40])(((delegate*<Main, Guna2TextBox>)t[37])(this), ((delegate*<ref int, string>)t[39])(ref length));
-            ((delegate*<Guna2TrackBar, int, void>)t[42])(trackBar, ((delegate*<GeneratorSettings, int>)t[41])(settings));
+            ((delegate*<Guna2TrackBar, int, void>)t[42])(trackBar, ((delegate*<GeneratorSettings, int>)t[41])(loaded));
             ((delegate*<Main, void>)t[43])(this);
             ((delegate*<Main, void>)t[44])(this);
             ((delegate*<Control, string, void>)t[46])(((delegate*<Main, Label>)t[45])(this), version);
@@ -90,63 +90,63 @@ namespace PassWay
             ((delegate*<Main, void>)t[53])(this);
         }
 
-        private static unsafe void AutoDualsetReturnValue()
+        private static unsafe void InitConstructorTable()
         {
-            staticTable1 = new nint[54];
-            staticTable1[0] = (nint)(delegate*<string, Color>)(&ColorFromHtml);
-            staticTable1[1] = (nint)(delegate*<int, int, int, Color>)(&ColorFromRgb);
-            staticTable1[2] = (nint)(delegate*<List<Guna2Button>>)(&CreateButtonList);
-            staticTable1[3] = (nint)(delegate*<GeneratorSettings>)(&CreateGeneratorSettings);
-            staticTable1[4] = (nint)(delegate*<SettingsManager>)(&CreateSettingsManager);
-            staticTable1[5] = (nint)(delegate*<List<ListItem>>)(&CreateListItemList);
-            staticTable1[6] = (nint)(delegate*<List<LibraryElement>>)(&CreateLibraryElementList);
-            staticTable1[7] = (nint)(delegate*<Main, string>)(&GetVersionText);
-            staticTable1[8] = (nint)(delegate*<Main, string>)(&GetAppName);
-            staticTable1[9] = (nint)(delegate*<string, string, string, string>)(&Concat3);
-            staticTable1[10] = (nint)(delegate*<Control, string, void>)(&SetControlText);
-            staticTable1[11] = (nint)(delegate*<Main, LibraryManager>)(&CreateLibraryManager);
-            staticTable1[12] = (nint)(delegate*<Main, void>)(&InvokeFormSetup);
-            staticTable1[13] = (nint)(delegate*<Form, FormBorderStyle, void>)(&SetFormBorderStyle);
-            staticTable1[14] = (nint)(delegate*<Main, int>)(&GetBorderSize);
-            staticTable1[15] = (nint)(delegate*<int, object>)(&CreatePadding);
-            staticTable1[16] = (nint)(delegate*<Control, Padding, void>)(&SetPadding);
-            staticTable1[17] = (nint)(delegate*<Main, Color>)(&GetBorderColor);
-            staticTable1[18] = (nint)(delegate*<Control, Color, void>)(&SetBackColor);
-            staticTable1[19] = (nint)(delegate*<Main, Panel>)(&GetPanel1);
-            staticTable1[20] = (nint)(delegate*<Control, Color, void>)(&ApplyBackColor);
-            staticTable1[21] = (nint)(delegate*<Main, ControlStyles, bool, void>)(&SetControlStyle);
-            staticTable1[22] = (nint)(delegate*<Main, void>)(&UpdateControlStyles);
-            staticTable1[23] = (nint)(delegate*<Main, void>)(&InvokeStyleSetup);
-            staticTable1[24] = (nint)(delegate*<Main, int>)(&GetCurrentTab);
-            staticTable1[25] = (nint)(delegate*<Main, int, void>)(&InvokeTabSelection);
-            staticTable1[26] = (nint)(delegate*<Main, SettingsManager>)(&GetSettingsManager);
-            staticTable1[27] = (nint)(delegate*<SettingsManager, GeneratorSettings>)(&LoadSettings);
-            staticTable1[28] = (nint)(delegate*<Main, GeneratorSettings>)(&GetSettings);
-            staticTable1[29] = (nint)(delegate*<GeneratorSettings, int>)(&GetPasswordLength);
-            staticTable1[30] = (nint)(delegate*<Main, int>)(&GetMinPasswordLength);
-            staticTable1[31] = (nint)(delegate*<Main, int>)(&GetMaxPasswordLength);
-            staticTable1[32] = (nint)(delegate*<int, int, int, int>)(&ClampInt);
-            staticTable1[33] = (nint)(delegate*<GeneratorSettings, int, void>)(&SetPasswordLength);
-            staticTable1[34] = (nint)(delegate*<Main, Guna2TrackBar>)(&GetLengthTrackBar);
-            staticTable1[35] = (nint)(delegate*<Guna2TrackBar, int, void>)(&SetTrackBarMinimum);
-            staticTable1[36] = (nint)(delegate*<Guna2TrackBar, int, void>)(&SetTrackBarMaximum);
-            staticTable1[37] = (nint)(delegate*<Main, Guna2TextBox>)(&GetLengthTextBox);
-            staticTable1[38] = (nint)(delegate*<GeneratorSettings, int>)(&GetPasswordLength2);
-            staticTable1[39] = (nint)(delegate*<ref int, string>)(&IntToString);
-            staticTable1[40] = (nint)(delegate*<Control, string, void>)(&SetControlText2);
-            staticTable1[41] = (nint)(delegate*<GeneratorSettings, int>)(&GetPasswordLength3);
-            staticTable1[42] = (nint)(delegate*<Guna2TrackBar, int, void>)(&SetTrackBarValue);
-            staticTable1[43] = (nint)(delegate*<Main, void>)(&InvokeRefresh1);
-            staticTable1[44] = (nint)(delegate*<Main, void>)(&InvokeRefresh2);
-            staticTable1[45] = (nint)(delegate*<Main, Label>)(&GetLabel20);
-            staticTable1[46] = (nint)(delegate*<Control, string, void>)(&SetControlText3);
-            staticTable1[47] = (nint)(delegate*<Timer>)(&CreateTimer);
-            staticTable1[48] = (nint)(delegate*<Timer, int, void>)(&SetTimerInterval);
-            staticTable1[49] = (nint)(delegate*<Main, Timer>)(&GetTimer);
-            staticTable1[50] = (nint)(delegate*<Timer, EventHandler, void>)(&AddTimerTick);
-            staticTable1[51] = (nint)(delegate*<Main, FlowLayoutPanel>)(&GetLibraryPanel);
-            staticTable1[52] = (nint)(delegate*<ScrollableControl, bool, void>)(&SetAutoScroll);
-            staticTable1[53] = (nint)(delegate*<Main, void>)(&InvokeLibrarySetup);
+            ConstructorTable = new nint[54];
+            ConstructorTable[0] = (nint)(delegate*<string, Color>)(&ColorFromHtml);
+            ConstructorTable[1] = (nint)(delegate*<int, int, int, Color>)(&ColorFromRgb);
+            ConstructorTable[2] = (nint)(delegate*<List<Guna2Button>>)(&CreateButtonList);
+            ConstructorTable[3] = (nint)(delegate*<GeneratorSettings>)(&CreateGeneratorSettings);
+            ConstructorTable[4] = (nint)(delegate*<SettingsManager>)(&CreateSettingsManager);
+            ConstructorTable[5] = (nint)(delegate*<List<ListItem>>)(&CreateListItemList);
+            ConstructorTable[6] = (nint)(delegate*<List<LibraryElement>>)(&CreateLibraryElementList);
+            ConstructorTable[7] = (nint)(delegate*<Main, string>)(&GetVersionText);
+            ConstructorTable[8] = (nint)(delegate*<Main, string>)(&GetAppName);
+            ConstructorTable[9] = (nint)(delegate*<string, string, string, string>)(&Concat3);
+            ConstructorTable[10] = (nint)(delegate*<Control, string, void>)(&SetControlText);
+            ConstructorTable[11] = (nint)(delegate*<Main, LibraryManager>)(&CreateLibraryManager);
+            ConstructorTable[12] = (nint)(delegate*<Main, void>)(&InvokeFormSetup);
+            ConstructorTable[13] = (nint)(delegate*<Form, FormBorderStyle, void>)(&SetFormBorderStyle);
+            ConstructorTable[14] = (nint)(delegate*<Main, int>)(&GetBorderSize);
+            ConstructorTable[15] = (nint)(delegate*<int, object>)(&CreatePadding);
+            ConstructorTable[16] = (nint)(delegate*<Control, Padding, void>)(&SetPadding);
+            ConstructorTable[17] = (nint)(delegate*<Main, Color>)(&GetBorderColor);
+            ConstructorTable[18] = (nint)(delegate*<Control, Color, void>)(&SetBackColor);
+            ConstructorTable[19] = (nint)(delegate*<Main, Panel>)(&GetPanel1);
+            ConstructorTable[20] = (nint)(delegate*<Control, Color, void>)(&ApplyBackColor);
+            ConstructorTable[21] = (nint)(delegate*<Main, ControlStyles, bool, void>)(&SetControlStyle);
+            ConstructorTable[22] = (nint)(delegate*<Main, void>)(&UpdateControlStyles);
+            ConstructorTable[23] = (nint)(delegate*<Main, void>)(&InvokeStyleSetup);
+            ConstructorTable[24] = (nint)(delegate*<Main, int>)(&GetCurrentTab);
+            ConstructorTable[25] = (nint)(delegate*<Main, int, void>)(&InvokeTabSelection);
+            ConstructorTable[26] = (nint)(delegate*<Main, SettingsManager>)(&GetSettingsManager);
+            ConstructorTable[27] = (nint)(delegate*<SettingsManager, GeneratorSettings>)(&LoadSettings);
+            ConstructorTable[28] = (nint)(delegate*<Main, GeneratorSettings>)(&GetSettings);
+            ConstructorTable[29] = (nint)(delegate*<GeneratorSettings, int>)(&GetPasswordLength);
+            ConstructorTable[30] = (nint)(delegate*<Main, int>)(&GetMinPasswordLength);
+            ConstructorTable[31] = (nint)(delegate*<Main, int>)(&GetMaxPasswordLength);
+            ConstructorTable[32] = (nint)(delegate*<int, int, int, int>)(&ClampInt);
+            ConstructorTable[33] = (nint)(delegate*<GeneratorSettings, int, void>)(&SetPasswordLength);
+            ConstructorTable[34] = (nint)(delegate*<Main, Guna2TrackBar>)(&GetLengthTrackBar);
+            ConstructorTable[35] = (nint)(delegate*<Guna2TrackBar, int, void>)(&SetTrackBarMinimum);
+            ConstructorTable[36] = (nint)(delegate*<Guna2TrackBar, int, void>)(&SetTrackBarMaximum);
+            ConstructorTable[37] = (nint)(delegate*<Main, Guna2TextBox>)(&GetLengthTextBox);
+            ConstructorTable[38] = (nint)(delegate*<GeneratorSettings, int>)(&GetPasswordLength2);
+            ConstructorTable[39] = (nint)(delegate*<ref int, string>)(&IntToString);
+            ConstructorTable[40] = (nint)(delegate*<Control, string, void>)(&SetControlText2);
+            ConstructorTable[41] = (nint)(delegate*<GeneratorSettings, int>)(&GetPasswordLength3);
+            ConstructorTable[42] = (nint)(delegate*<Guna2TrackBar, int, void>)(&SetTrackBarValue);
+            ConstructorTable[43] = (nint)(delegate*<Main, void>)(&InvokeRefresh1);
+            ConstructorTable[44] = (nint)(delegate*<Main, void>)(&InvokeRefresh2);
+            ConstructorTable[45] = (nint)(delegate*<Main, Label>)(&GetLabel20);
+            ConstructorTable[46] = (nint)(delegate*<Control, string, void>)(&SetControlText3);
+            ConstructorTable[47] = (nint)(delegate*<Timer>)(&CreateTimer);
+            ConstructorTable[48] = (nint)(delegate*<Timer, int, void>)(&SetTimerInterval);
+            ConstructorTable[49] = (nint)(delegate*<Main, Timer>)(&GetTimer);
+            ConstructorTable[50] = (nint)(delegate*<Timer, EventHandler, void>)(&AddTimerTick);
+            ConstructorTable[51] = (nint)(delegate*<Main, FlowLayoutPanel>)(&GetLibraryPanel);
+            ConstructorTable[52] = (nint)(delegate*<ScrollableControl, bool, void>)(&SetAutoScroll);
+            ConstructorTable[53] = (nint)(delegate*<Main, void>)(&InvokeLibrarySetup);
         }
 
         #region Window: frame, region, menu, drag, close
@@ -159,26 +159,26 @@ namespace PassWay
             public Color ForegroundColor;
         }
 
-        private Theme GetTheme() => new Theme { BorderColor = FrameColor, AccentColor = accentColor, BackgroundColor = PageColor, ForegroundColor = Color.White };
+        private Theme GetTheme() => new Theme { BorderColor = borderColor, AccentColor = accentColor, BackgroundColor = PageColor, ForegroundColor = Color.White };
 
-        private static unsafe void getEventProviderTaskWrapperAsyncResult()
+        private static unsafe void InitThemePaintTable()
         {
-            staticTable8 = new nint[10];
-            staticTable8[0] = (nint)(delegate*<Main, PaintEventArgs, void>)(&PaintBackground);
-            staticTable8[1] = (nint)(delegate*<PaintEventArgs, Graphics>)(&GetGraphics);
-            staticTable8[2] = (nint)(delegate*<Graphics, SmoothingMode, void>)(&ApplySmoothingMode);
-            staticTable8[3] = (nint)(delegate*<Control, Rectangle>)(&GetAreaRectangle);
-            staticTable8[4] = (nint)(delegate*<ref Rectangle, int>)(&GetAreaWidth);
-            staticTable8[5] = (nint)(delegate*<ref Rectangle, int>)(&GetAreaHeight);
-            staticTable8[6] = (nint)(delegate*<Main, Theme>)(&GetThemeOf);
-            staticTable8[7] = (nint)(delegate*<PaintEventArgs, Graphics>)(&GetPaintGraphics);
-            staticTable8[8] = (nint)(delegate*<Theme, Color>)(&GetBorderColor);
-            staticTable8[9] = (nint)(delegate*<Main, Rectangle, Graphics, Color, void>)(&DrawBorder);
+            ThemePaintTable = new nint[10];
+            ThemePaintTable[0] = (nint)(delegate*<Main, PaintEventArgs, void>)(&PaintBackground);
+            ThemePaintTable[1] = (nint)(delegate*<PaintEventArgs, Graphics>)(&GetGraphics);
+            ThemePaintTable[2] = (nint)(delegate*<Graphics, SmoothingMode, void>)(&ApplySmoothingMode);
+            ThemePaintTable[3] = (nint)(delegate*<Control, Rectangle>)(&GetAreaRectangle);
+            ThemePaintTable[4] = (nint)(delegate*<ref Rectangle, int>)(&GetAreaWidth);
+            ThemePaintTable[5] = (nint)(delegate*<ref Rectangle, int>)(&GetAreaHeight);
+            ThemePaintTable[6] = (nint)(delegate*<Main, Theme>)(&GetThemeOf);
+            ThemePaintTable[7] = (nint)(delegate*<PaintEventArgs, Graphics>)(&GetPaintGraphics);
+            ThemePaintTable[8] = (nint)(delegate*<Theme, Color>)(&GetBorderColor);
+            ThemePaintTable[9] = (nint)(delegate*<Main, Rectangle, Graphics, Color, void>)(&DrawBorder);
         }
 
         protected override unsafe void OnPaint(PaintEventArgs e)
         {
-            nint[] t = staticTable8;
+            nint[] t = ThemePaintTable;
             ((delegate*<Main, PaintEventArgs, void>)t[0])(this, e);
             ((delegate*<Graphics, SmoothingMode, void>)t[2])(((delegate*<PaintEventArgs, Graphics>)t[1])(e), SmoothingMode.AntiAlias);
             cachedRectangle1 = ((delegate*<Control, Rectangle>)t[3])(this);
@@ -200,17 +200,17 @@ namespace PassWay
             ((delegate*<IDisposable, void>)t[5])(path);
         }
 
-        private static unsafe void CommonAdminToolsILOffset()
+        private static unsafe void InitRoundedPathTable()
         {
-            staticTable9 = new nint[8];
-            staticTable9[0] = (nint)(delegate*<GraphicsPath>)(&CreateGraphicsPath);
-            staticTable9[1] = (nint)(delegate*<GraphicsPath, void>)(&StartFigure);
-            staticTable9[2] = (nint)(delegate*<ref Rectangle, int>)(&GetRectangleX);
-            staticTable9[3] = (nint)(delegate*<ref Rectangle, int>)(&GetRectangleY);
-            staticTable9[4] = (nint)(delegate*<ref Rectangle, int>)(&GetRight);
-            staticTable9[5] = (nint)(delegate*<ref Rectangle, int>)(&GetBottom);
-            staticTable9[6] = (nint)(delegate*<GraphicsPath, float, float, float, float, float, float, void>)(&AddArc);
-            staticTable9[7] = (nint)(delegate*<GraphicsPath, void>)(&CloseFigure);
+            RoundedPathTable = new nint[8];
+            RoundedPathTable[0] = (nint)(delegate*<GraphicsPath>)(&CreateGraphicsPath);
+            RoundedPathTable[1] = (nint)(delegate*<GraphicsPath, void>)(&StartFigure);
+            RoundedPathTable[2] = (nint)(delegate*<ref Rectangle, int>)(&GetRectangleX);
+            RoundedPathTable[3] = (nint)(delegate*<ref Rectangle, int>)(&GetRectangleY);
+            RoundedPathTable[4] = (nint)(delegate*<ref Rectangle, int>)(&GetRight);
+            RoundedPathTable[5] = (nint)(delegate*<ref Rectangle, int>)(&GetBottom);
+            RoundedPathTable[6] = (nint)(delegate*<GraphicsPath, float, float, float, float, float, float, void>)(&AddArc);
+            RoundedPathTable[7] = (nint)(delegate*<GraphicsPath, void>)(&CloseFigure);
         }
 
         /// <summary>
@@ -218,7 +218,7 @@ namespace PassWay
         /// </summary>
         private unsafe GraphicsPath GetRoundedRectanglePath(Rectangle bounds, float radius)
         {
-            nint[] t = staticTable9;
+            nint[] t = RoundedPathTable;
             GraphicsPath path = ((delegate*<GraphicsPath>)t[0])();
             ((delegate*<GraphicsPath, void>)t[1])(path);
             var addArc = (delegate*<GraphicsPath, float, float, float, float, float, float, void>)t[6];
@@ -234,15 +234,15 @@ namespace PassWay
             return path;
         }
 
-        private static unsafe void setMinimumLevelCompilerGeneratedAttribute()
+        private static unsafe void InitRegionTable()
         {
-            staticTable10 = new nint[6];
-            staticTable10[0] = (nint)(delegate*<Form, FormWindowState>)(&GetWindowState);
-            staticTable10[1] = (nint)(delegate*<Control, Rectangle>)(&GetClientRectangle);
-            staticTable10[2] = (nint)(delegate*<Main, Rectangle, float, GraphicsPath>)(&CreateRoundedPath);
-            staticTable10[3] = (nint)(delegate*<GraphicsPath, Region>)(&CreateRegion);
-            staticTable10[4] = (nint)(delegate*<Control, Region, void>)(&SetRegion);
-            staticTable10[5] = (nint)(delegate*<IDisposable, void>)(&DisposePath);
+            RegionTable = new nint[6];
+            RegionTable[0] = (nint)(delegate*<Form, FormWindowState>)(&GetWindowState);
+            RegionTable[1] = (nint)(delegate*<Control, Rectangle>)(&GetClientRectangle);
+            RegionTable[2] = (nint)(delegate*<Main, Rectangle, float, GraphicsPath>)(&CreateRoundedPath);
+            RegionTable[3] = (nint)(delegate*<GraphicsPath, Region>)(&CreateRegion);
+            RegionTable[4] = (nint)(delegate*<Control, Region, void>)(&SetRegion);
+            RegionTable[5] = (nint)(delegate*<IDisposable, void>)(&DisposePath);
         }
 
         /// <summary>
@@ -250,34 +250,34 @@ namespace PassWay
         /// </summary>
         private unsafe void UpdateState()
         {
-            nint[] t = staticTable10;
+            nint[] t = RegionTable;
             if (((delegate*<Form, FormWindowState>)t[0])(this) == FormWindowState.Maximized)
             {
                 ((delegate*<Control, Region, void>)t[4])(this, null);
                 return;
             }
-            GraphicsPath path = ((delegate*<Main, Rectangle, float, GraphicsPath>)t[2])(this, ((delegate*<Control, Rectangle>)t[1])(this), CornerRadius);
+            GraphicsPath path = ((delegate*<Main, Rectangle, float, GraphicsPath>)t[2])(this, ((delegate*<Control, Rectangle>)t[1])(this), borderRadius);
             ((delegate*<Control, Region, void>)t[4])(this, ((delegate*<GraphicsPath, Region>)t[3])(path));
             ((delegate*<IDisposable, void>)t[5])(path);
         }
 
-        private static unsafe void LastImmediateValueInTypeVariableCountFlag()
+        private static unsafe void InitFormFrameTable()
         {
-            staticTable11 = new nint[14];
-            staticTable11[0] = (nint)(delegate*<Control, Rectangle>)(&GetControlClientRectangle);
-            staticTable11[1] = (nint)(delegate*<ref Rectangle, int>)(&GetWidth);
-            staticTable11[2] = (nint)(delegate*<ref Rectangle, int>)(&GetHeight);
-            staticTable11[3] = (nint)(delegate*<Matrix>)(&CreateMatrix);
-            staticTable11[4] = (nint)(delegate*<Matrix, float, float, void>)(&ScaleMatrix);
-            staticTable11[5] = (nint)(delegate*<Matrix, float, float, void>)(&TranslateMatrix);
-            staticTable11[6] = (nint)(delegate*<Graphics, Matrix, void>)(&SetTransform);
-            staticTable11[7] = (nint)(delegate*<Main, Rectangle, float, GraphicsPath>)(&CreateRoundedPath);
-            staticTable11[8] = (nint)(delegate*<Color, float, Pen>)(&CreatePen);
-            staticTable11[9] = (nint)(delegate*<Graphics, SmoothingMode, void>)(&SetSmoothingMode);
-            staticTable11[10] = (nint)(delegate*<Graphics, Pen, GraphicsPath, void>)(&DrawPath);
-            staticTable11[11] = (nint)(delegate*<IDisposable, void>)(&DisposePen);
-            staticTable11[12] = (nint)(delegate*<IDisposable, void>)(&DisposePath);
-            staticTable11[13] = (nint)(delegate*<IDisposable, void>)(&DisposeMatrix);
+            FormFrameTable = new nint[14];
+            FormFrameTable[0] = (nint)(delegate*<Control, Rectangle>)(&GetControlClientRectangle);
+            FormFrameTable[1] = (nint)(delegate*<ref Rectangle, int>)(&GetWidth);
+            FormFrameTable[2] = (nint)(delegate*<ref Rectangle, int>)(&GetHeight);
+            FormFrameTable[3] = (nint)(delegate*<Matrix>)(&CreateMatrix);
+            FormFrameTable[4] = (nint)(delegate*<Matrix, float, float, void>)(&ScaleMatrix);
+            FormFrameTable[5] = (nint)(delegate*<Matrix, float, float, void>)(&TranslateMatrix);
+            FormFrameTable[6] = (nint)(delegate*<Graphics, Matrix, void>)(&SetTransform);
+            FormFrameTable[7] = (nint)(delegate*<Main, Rectangle, float, GraphicsPath>)(&CreateRoundedPath);
+            FormFrameTable[8] = (nint)(delegate*<Color, float, Pen>)(&CreatePen);
+            FormFrameTable[9] = (nint)(delegate*<Graphics, SmoothingMode, void>)(&SetSmoothingMode);
+            FormFrameTable[10] = (nint)(delegate*<Graphics, Pen, GraphicsPath, void>)(&DrawPath);
+            FormFrameTable[11] = (nint)(delegate*<IDisposable, void>)(&DisposePen);
+            FormFrameTable[12] = (nint)(delegate*<IDisposable, void>)(&DisposePath);
+            FormFrameTable[13] = (nint)(delegate*<IDisposable, void>)(&DisposeMatrix);
         }
 
         /// <summary>
@@ -285,7 +285,7 @@ namespace PassWay
         /// </summary>
         private unsafe void DrawFormFrame(Form form, float radius, Graphics graphics, Color color, float thickness)
         {
-            nint[] t = staticTable11;
+            nint[] t = FormFrameTable;
             cachedRectangle2 = ((delegate*<Control, Rectangle>)t[0])(form);
             float width = ((delegate*<ref Rectangle, int>)t[1])(ref cachedRectangle2);
             float height = ((delegate*<ref Rectangle, int>)t[2])(ref cachedRectangle2);
@@ -355,7 +355,7 @@ namespace PassWay
         /// </summary>
         private unsafe void UIPermissionWindowCreateFloatingDateRule()
         {
-            nint[] t = accessorTable;
+            nint[] t = MenuSetupTable;
             List<Guna2Button> buttons = ((delegate*<Main, List<Guna2Button>>)t[0])(this);
             var add = (delegate*<List<Guna2Button>, Guna2Button, void>)t[2];
             add(buttons, ((delegate*<Main, Guna2Button>)t[1])(this));
@@ -382,7 +382,7 @@ namespace PassWay
 
             public unsafe void Click(object sender, MouseEventArgs e)
             {
-                main.SelectedIndex = index;
+                main.currentTab = index;
                 ((delegate*<Main, int, void>)SelectTable[1])(main, ((delegate*<Main, int>)SelectTable[0])(main));
             }
 
@@ -401,28 +401,28 @@ namespace PassWay
             ((delegate*<Control, Color, void>)t[4])(((delegate*<List<Guna2Button>, int, Guna2Button>)t[2])(((delegate*<Main, List<Guna2Button>>)t[1])(this), index), ((delegate*<Main, Color>)t[3])(this));
         }
 
-        private static unsafe void SystemTypeMarshalerSource()
+        private static unsafe void InitSelectMenuItemTable()
         {
-            staticTable12 = new nint[19];
-            staticTable12[0] = (nint)(delegate*<Main, List<Guna2Button>>)(&GetAllMenuButtons);
-            staticTable12[1] = (nint)(delegate*<List<Guna2Button>, List<Guna2Button>.Enumerator>)(&GetButtonEnumerator);
-            staticTable12[2] = (nint)(delegate*<ref List<Guna2Button>.Enumerator, Guna2Button>)(&GetCurrentButton);
-            staticTable12[3] = (nint)(delegate*<Main, Color>)(&GetDefaultButtonColor);
-            staticTable12[4] = (nint)(delegate*<Control, Color, void>)(&SetDefaultBackColor);
-            staticTable12[5] = (nint)(delegate*<ref List<Guna2Button>.Enumerator, bool>)(&MoveNextButton);
-            staticTable12[6] = (nint)(delegate*<ref List<Guna2Button>.Enumerator, void>)(&DisposeButtonEnumerator);
-            staticTable12[7] = (nint)(delegate*<Main, int>)(&GetIndicatorIndex);
-            staticTable12[8] = (nint)(delegate*<List<Guna2Button>, int, Guna2Button>)(&GetIndexedButton);
-            staticTable12[9] = (nint)(delegate*<Main, Color>)(&GetHighlightColor);
-            staticTable12[10] = (nint)(delegate*<Main, Panel>)(&GetIndicatorPanel);
-            staticTable12[11] = (nint)(delegate*<List<Guna2Button>, int, Guna2Button>)(&GetMenuButtonAt);
-            staticTable12[12] = (nint)(delegate*<Control, Point>)(&GetControlLocation);
-            staticTable12[13] = (nint)(delegate*<ref Point, int>)(&GetPointY);
-            staticTable12[14] = (nint)(delegate*<int, int, Point>)(&CreatePoint);
-            staticTable12[15] = (nint)(delegate*<Control, Point, void>)(&SetLocation);
-            staticTable12[16] = (nint)(delegate*<Control, void>)(&BringControlToFront);
-            staticTable12[17] = (nint)(delegate*<Main, TabControl2>)(&GetTabController);
-            staticTable12[18] = (nint)(delegate*<TabControl, int, void>)(&SelectTabPage);
+            SelectMenuItemTable = new nint[19];
+            SelectMenuItemTable[0] = (nint)(delegate*<Main, List<Guna2Button>>)(&GetAllMenuButtons);
+            SelectMenuItemTable[1] = (nint)(delegate*<List<Guna2Button>, List<Guna2Button>.Enumerator>)(&GetButtonEnumerator);
+            SelectMenuItemTable[2] = (nint)(delegate*<ref List<Guna2Button>.Enumerator, Guna2Button>)(&GetCurrentButton);
+            SelectMenuItemTable[3] = (nint)(delegate*<Main, Color>)(&GetDefaultButtonColor);
+            SelectMenuItemTable[4] = (nint)(delegate*<Control, Color, void>)(&SetDefaultBackColor);
+            SelectMenuItemTable[5] = (nint)(delegate*<ref List<Guna2Button>.Enumerator, bool>)(&MoveNextButton);
+            SelectMenuItemTable[6] = (nint)(delegate*<ref List<Guna2Button>.Enumerator, void>)(&DisposeButtonEnumerator);
+            SelectMenuItemTable[7] = (nint)(delegate*<Main, int>)(&GetIndicatorIndex);
+            SelectMenuItemTable[8] = (nint)(delegate*<List<Guna2Button>, int, Guna2Button>)(&GetIndexedButton);
+            SelectMenuItemTable[9] = (nint)(delegate*<Main, Color>)(&GetHighlightColor);
+            SelectMenuItemTable[10] = (nint)(delegate*<Main, Panel>)(&GetIndicatorPanel);
+            SelectMenuItemTable[11] = (nint)(delegate*<List<Guna2Button>, int, Guna2Button>)(&GetMenuButtonAt);
+            SelectMenuItemTable[12] = (nint)(delegate*<Control, Point>)(&GetControlLocation);
+            SelectMenuItemTable[13] = (nint)(delegate*<ref Point, int>)(&GetPointY);
+            SelectMenuItemTable[14] = (nint)(delegate*<int, int, Point>)(&CreatePoint);
+            SelectMenuItemTable[15] = (nint)(delegate*<Control, Point, void>)(&SetLocation);
+            SelectMenuItemTable[16] = (nint)(delegate*<Control, void>)(&BringControlToFront);
+            SelectMenuItemTable[17] = (nint)(delegate*<Main, TabControl2>)(&GetTabController);
+            SelectMenuItemTable[18] = (nint)(delegate*<TabControl, int, void>)(&SelectTabPage);
         }
 
         /// <summary>
@@ -430,8 +430,8 @@ namespace PassWay
         /// </summary>
         private unsafe void SelectMenuItem(int index)
         {
-            nint[] t = staticTable12;
-            SelectedIndex = index;
+            nint[] t = SelectMenuItemTable;
+            currentTab = index;
             List<Guna2Button> buttons = ((delegate*<Main, List<Guna2Button>>)t[0])(this);
             var setBackColor = (delegate*<Control, Color, void>)t[4];
             buttonEnumerator = ((delegate*<List<Guna2Button>, List<Guna2Button>.Enumerator>)t[1])(buttons);
@@ -453,7 +453,7 @@ namespace PassWay
 
         private unsafe void CharacterSetToggle_CheckedChanged(object sender, EventArgs e)
         {
-            nint[] t = IntegrityStreamMatchAllVersions;
+            nint[] t = SaveSettingsTable;
             if (((delegate*<Main, bool>)t[0])(this))
                 return;
             GeneratorSettings settings = ((delegate*<Main, GeneratorSettings>)t[1])(this);
@@ -470,7 +470,7 @@ namespace PassWay
         /// </summary>
         private unsafe void LongPathHelperDriveInfo()
         {
-            nint[] t = DangerousGetRawExecutionContextgetApplicationActivator;
+            nint[] t = LoadSettingsTable;
             isLoadingSettings = true;
             GeneratorSettings settings = ((delegate*<Main, GeneratorSettings>)t[1])(this);
             var setChecked = (delegate*<Guna2ToggleSwitch, bool, void>)t[3];
@@ -483,39 +483,39 @@ namespace PassWay
 
         private void SaveSettingsData()
         {
-            settingsManager.SaveSettings(generatorSettings);
+            settingsManager.SaveSettings(settings);
             ShowToast(ToastType.Done, "Settings saved.");
         }
 
         private void ResetSettingsData()
         {
-            generatorSettings = settingsManager.CreateDefaultSettings();
-            settingsManager.SaveSettings(generatorSettings);
+            settings = settingsManager.CreateDefaultSettings();
+            settingsManager.SaveSettings(settings);
             LongPathHelperDriveInfo();
-            lengthTrackBar.Value = generatorSettings.PasswordLength;
-            lengthTextBox.Text = generatorSettings.PasswordLength.ToString();
+            lengthTrackBar.Value = settings.PasswordLength;
+            lengthTextBox.Text = settings.PasswordLength.ToString();
             ShowToast(ToastType.Done, "Default settings restored.");
         }
 
-        private static unsafe void ArraySegmentKOREANLUNISOLAR()
+        private static unsafe void InitGeneratorTable()
         {
-            staticTable2 = new nint[16];
-            staticTable2[0] = (nint)(delegate*<Random>)(&CreateRandom);
-            staticTable2[1] = (nint)(delegate*<Main, GeneratorSettings>)(&GetSettingsForGeneration);
-            staticTable2[2] = (nint)(delegate*<GeneratorSettings, bool>)(&IsUppercaseUsed);
-            staticTable2[3] = (nint)(delegate*<GeneratorSettings, bool>)(&IsLowercaseUsed);
-            staticTable2[4] = (nint)(delegate*<GeneratorSettings, bool>)(&IsNumbersUsed);
-            staticTable2[5] = (nint)(delegate*<GeneratorSettings, bool>)(&IsSymbolsUsed);
-            staticTable2[6] = (nint)(delegate*<Main, ToastType, string, void>)(&ShowGeneratorToast);
-            staticTable2[7] = (nint)(delegate*<Main, string>)(&GetUppercaseChars);
-            staticTable2[8] = (nint)(delegate*<string, string, string>)(&Concat);
-            staticTable2[9] = (nint)(delegate*<Main, string>)(&GetLowercaseChars);
-            staticTable2[10] = (nint)(delegate*<Main, string>)(&GetNumberChars);
-            staticTable2[11] = (nint)(delegate*<Main, string>)(&GetSymbolChars);
-            staticTable2[12] = (nint)(delegate*<string, int>)(&GetLength);
-            staticTable2[13] = (nint)(delegate*<Random, int, int>)(&NextRandom);
-            staticTable2[14] = (nint)(delegate*<string, int, char>)(&GetCharAt);
-            staticTable2[15] = (nint)(delegate*<ref char, string>)(&CharToString);
+            GeneratorTable = new nint[16];
+            GeneratorTable[0] = (nint)(delegate*<Random>)(&CreateRandom);
+            GeneratorTable[1] = (nint)(delegate*<Main, GeneratorSettings>)(&GetSettingsForGeneration);
+            GeneratorTable[2] = (nint)(delegate*<GeneratorSettings, bool>)(&IsUppercaseUsed);
+            GeneratorTable[3] = (nint)(delegate*<GeneratorSettings, bool>)(&IsLowercaseUsed);
+            GeneratorTable[4] = (nint)(delegate*<GeneratorSettings, bool>)(&IsNumbersUsed);
+            GeneratorTable[5] = (nint)(delegate*<GeneratorSettings, bool>)(&IsSymbolsUsed);
+            GeneratorTable[6] = (nint)(delegate*<Main, ToastType, string, void>)(&ShowGeneratorToast);
+            GeneratorTable[7] = (nint)(delegate*<Main, string>)(&GetUppercaseChars);
+            GeneratorTable[8] = (nint)(delegate*<string, string, string>)(&Concat);
+            GeneratorTable[9] = (nint)(delegate*<Main, string>)(&GetLowercaseChars);
+            GeneratorTable[10] = (nint)(delegate*<Main, string>)(&GetNumberChars);
+            GeneratorTable[11] = (nint)(delegate*<Main, string>)(&GetSymbolChars);
+            GeneratorTable[12] = (nint)(delegate*<string, int>)(&GetLength);
+            GeneratorTable[13] = (nint)(delegate*<Random, int, int>)(&NextRandom);
+            GeneratorTable[14] = (nint)(delegate*<string, int, char>)(&GetCharAt);
+            GeneratorTable[15] = (nint)(delegate*<ref char, string>)(&CharToString);
         }
 
         /// <summary>
@@ -523,7 +523,7 @@ namespace PassWay
         /// </summary>
         private unsafe string NodeKeyValueEnumeratorMemberTypes(int length)
         {
-            nint[] t = staticTable2;
+            nint[] t = GeneratorTable;
             Random random = ((delegate*<Random>)t[0])();
             GeneratorSettings settings = ((delegate*<Main, GeneratorSettings>)t[1])(this);
             var concat = (delegate*<string, string, string>)t[8];
@@ -555,7 +555,7 @@ namespace PassWay
 
         private unsafe void GenerateButton_Click(object sender, EventArgs e)
         {
-            nint[] t = RfcDeriveBytesFunctorComparer;
+            nint[] t = GenerateTable;
             int length = ((delegate*<GeneratorSettings, int>)t[1])(((delegate*<Main, GeneratorSettings>)t[0])(this));
             string password = ((delegate*<Main, int, string>)t[2])(this, length);
             ((delegate*<Control, string, void>)t[4])(((delegate*<Main, Guna2TextBox>)t[3])(this), password);
@@ -563,7 +563,7 @@ namespace PassWay
 
         private unsafe void CopyButton_Click(object sender, EventArgs e)
         {
-            nint[] t = SessionInfoImpersonationQueryResult;
+            nint[] t = CopyTable;
             string text = ((delegate*<Control, string>)t[1])(((delegate*<Main, Guna2TextBox>)t[0])(this));
             if (((delegate*<string, string, bool>)t[2])(text, ""))
             {
@@ -574,7 +574,7 @@ namespace PassWay
 
         private unsafe void ShowToast(ToastType type, string message)
         {
-            nint[] t = CompatibleFrameworksSectionAssemblyCompanyAttribute;
+            nint[] t = ToastTable;
             ToastForm toast = ((delegate*<ToastType, string, ToastForm>)t[0])(type, message);
             ToastForm.Stack.Add(toast);
             ToastForm.Arrange(this);
@@ -614,18 +614,18 @@ namespace PassWay
 
         private unsafe void BrowseButton_Click(object sender, EventArgs e)
         {
-            nint[] t = getStackTracewrittenSoFar;
+            nint[] t = BrowseTable;
             OpenFileDialog dialog = ((delegate*<Main, OpenFileDialog>)t[0])(this);
             if (((delegate*<CommonDialog, DialogResult>)t[1])(dialog) != DialogResult.OK || ((delegate*<string, bool>)t[3])(((delegate*<FileDialog, string>)t[2])(dialog)))
                 return;
             ((delegate*<Control, string, void>)t[6])(((delegate*<Main, Guna2TextBox>)t[4])(this), ((delegate*<FileDialog, string>)t[5])(dialog));
             if (textBox3.Text != "")
-                OpenLibrary(encodergetBuildNumber);
+                OpenLibrary(BrowseLoadTable);
         }
 
         private unsafe void ClearLibraryView()
         {
-            nint[] t = IsSystemGetDirectoryNames;
+            nint[] t = ClearTable;
             var setText = (delegate*<Control, string, void>)t[1];
             setText(((delegate*<Main, Guna2TextBox>)t[0])(this), "");
             setText(((delegate*<Main, Guna2TextBox>)t[2])(this), "");
@@ -636,7 +636,7 @@ namespace PassWay
 
         private unsafe void BuildLibraryList()
         {
-            nint[] t = ValidateSlotPOLICYCREATEACCOUNT;
+            nint[] t = LibraryListTable;
             List<LibraryElement> elements = ((delegate*<Main, List<LibraryElement>>)t[0])(this);
             var addClick = (delegate*<Control, EventHandler, void>)t[18];
             for (int i = 0; i < ((delegate*<List<LibraryElement>, int>)t[1])(elements); i++)
@@ -687,35 +687,35 @@ namespace PassWay
         {
             libraryElements.RemoveAt(index);
             libraryManager.SaveToFile(libraryElements, libraryPassword);
-            CallTable(XboxRemotingAssert, this);
+            CallTable(RemoveLoadTable, this);
         }
 
-        private static unsafe void StartDTDWaitHandleExtensions()
+        private static unsafe void InitAddEntryTable()
         {
-            staticTable3 = new nint[23];
-            staticTable3[0] = (nint)(delegate*<GetByteGetRuntimeBaseDefinition>)(&CreateIndexHolder);
-            staticTable3[1] = (nint)(delegate*<LibraryElement>)(&CreateLibraryElement);
-            staticTable3[2] = (nint)(delegate*<LibraryElement, string, void>)(&SetElementName);
-            staticTable3[3] = (nint)(delegate*<LibraryElement, string, void>)(&SetElementPassword);
-            staticTable3[4] = (nint)(delegate*<ListItem>)(&CreateNewListItem);
-            staticTable3[5] = (nint)(delegate*<LibraryElement, string>)(&GetNewElementName);
-            staticTable3[6] = (nint)(delegate*<ListItem, string, void>)(&SetNewItemPasswordName);
-            staticTable3[7] = (nint)(delegate*<LibraryElement, string>)(&GetNewElementPassword);
-            staticTable3[8] = (nint)(delegate*<ListItem, string, void>)(&SetNewItemPassword);
-            staticTable3[9] = (nint)(delegate*<Main, List<ListItem>>)(&GetItemsForAdd);
-            staticTable3[10] = (nint)(delegate*<List<ListItem>, int>)(&GetListItemCount);
-            staticTable3[11] = (nint)(delegate*<ListItem, Guna2Button>)(&GetNewRemoveButton);
-            staticTable3[12] = (nint)(delegate*<Control, EventHandler, void>)(&AddNewClickHandler);
-            staticTable3[13] = (nint)(delegate*<ListItem, Guna2Button>)(&GetNewEditButton);
-            staticTable3[14] = (nint)(delegate*<Main, FlowLayoutPanel>)(&GetPanelForAdd);
-            staticTable3[15] = (nint)(delegate*<Control, Control.ControlCollection>)(&GetPanelControlsForAdd);
-            staticTable3[16] = (nint)(delegate*<Control.ControlCollection, Control, void>)(&AddToPanel);
-            staticTable3[17] = (nint)(delegate*<Main, List<LibraryElement>>)(&GetElementsForAdd);
-            staticTable3[18] = (nint)(delegate*<List<LibraryElement>, LibraryElement, void>)(&AddLibraryElement);
-            staticTable3[19] = (nint)(delegate*<List<ListItem>, ListItem, void>)(&AddNewListItem);
-            staticTable3[20] = (nint)(delegate*<GetByteGetRuntimeBaseDefinition, int>)(&GetIndexOf);
-            staticTable3[21] = (nint)(delegate*<Main, int, void>)(&CallRemoveAt);
-            staticTable3[22] = (nint)(delegate*<Main, void>)(&CallRefreshAfterRemove);
+            AddEntryTable = new nint[23];
+            AddEntryTable[0] = (nint)(delegate*<GetByteGetRuntimeBaseDefinition>)(&CreateIndexHolder);
+            AddEntryTable[1] = (nint)(delegate*<LibraryElement>)(&CreateLibraryElement);
+            AddEntryTable[2] = (nint)(delegate*<LibraryElement, string, void>)(&SetElementName);
+            AddEntryTable[3] = (nint)(delegate*<LibraryElement, string, void>)(&SetElementPassword);
+            AddEntryTable[4] = (nint)(delegate*<ListItem>)(&CreateNewListItem);
+            AddEntryTable[5] = (nint)(delegate*<LibraryElement, string>)(&GetNewElementName);
+            AddEntryTable[6] = (nint)(delegate*<ListItem, string, void>)(&SetNewItemPasswordName);
+            AddEntryTable[7] = (nint)(delegate*<LibraryElement, string>)(&GetNewElementPassword);
+            AddEntryTable[8] = (nint)(delegate*<ListItem, string, void>)(&SetNewItemPassword);
+            AddEntryTable[9] = (nint)(delegate*<Main, List<ListItem>>)(&GetItemsForAdd);
+            AddEntryTable[10] = (nint)(delegate*<List<ListItem>, int>)(&GetListItemCount);
+            AddEntryTable[11] = (nint)(delegate*<ListItem, Guna2Button>)(&GetNewRemoveButton);
+            AddEntryTable[12] = (nint)(delegate*<Control, EventHandler, void>)(&AddNewClickHandler);
+            AddEntryTable[13] = (nint)(delegate*<ListItem, Guna2Button>)(&GetNewEditButton);
+            AddEntryTable[14] = (nint)(delegate*<Main, FlowLayoutPanel>)(&GetPanelForAdd);
+            AddEntryTable[15] = (nint)(delegate*<Control, Control.ControlCollection>)(&GetPanelControlsForAdd);
+            AddEntryTable[16] = (nint)(delegate*<Control.ControlCollection, Control, void>)(&AddToPanel);
+            AddEntryTable[17] = (nint)(delegate*<Main, List<LibraryElement>>)(&GetElementsForAdd);
+            AddEntryTable[18] = (nint)(delegate*<List<LibraryElement>, LibraryElement, void>)(&AddLibraryElement);
+            AddEntryTable[19] = (nint)(delegate*<List<ListItem>, ListItem, void>)(&AddNewListItem);
+            AddEntryTable[20] = (nint)(delegate*<GetByteGetRuntimeBaseDefinition, int>)(&GetIndexOf);
+            AddEntryTable[21] = (nint)(delegate*<Main, int, void>)(&CallRemoveAt);
+            AddEntryTable[22] = (nint)(delegate*<Main, void>)(&CallRefreshAfterRemove);
         }
 
         /// <summary>
@@ -728,7 +728,7 @@ namespace PassWay
                 ShowToast(ToastType.Error, "Please complete both fields to add a password entry to the library.");
                 return;
             }
-            nint[] t = staticTable3;
+            nint[] t = AddEntryTable;
             GetByteGetRuntimeBaseDefinition holder = ((delegate*<GetByteGetRuntimeBaseDefinition>)t[0])();
             holder.main = this;
             LibraryElement element = ((delegate*<LibraryElement>)t[1])();
@@ -749,8 +749,8 @@ namespace PassWay
             libraryManager.SaveToFile(libraryElements, libraryPassword);
             textBox5.Text = "";
             textBox6.Text = "";
-            ((delegate*<Main, ToastType, string, void>)ExceptionMessageEnumUIntTypeInfo[0])(this, ToastType.Done, "Added to password library.");
-            ((delegate*<Main, void>)ExceptionMessageEnumUIntTypeInfo[1])(this);
+            ((delegate*<Main, ToastType, string, void>)AddedToastLoadTable[0])(this, ToastType.Done, "Added to password library.");
+            ((delegate*<Main, void>)AddedToastLoadTable[1])(this);
         }
 
         private sealed class GetByteGetRuntimeBaseDefinition
@@ -760,7 +760,7 @@ namespace PassWay
 
             public unsafe void Remove(object sender, EventArgs e)
             {
-                nint[] t = staticTable3;
+                nint[] t = AddEntryTable;
                 ((delegate*<Main, int, void>)t[21])(main, ((delegate*<GetByteGetRuntimeBaseDefinition, int>)t[20])(this));
                 ((delegate*<Main, void>)t[22])(main);
             }
@@ -770,14 +770,14 @@ namespace PassWay
 
         private unsafe void HidePasswordsIfChosen()
         {
-            nint[] t = LdlocFromString;
+            nint[] t = HideIfChosenTable;
             if (((delegate*<Guna2ToggleSwitch, bool>)t[1])(((delegate*<Main, Guna2ToggleSwitch>)t[0])(this)))
                 ((delegate*<Main, void>)t[2])(this);
         }
 
         private unsafe void HidePasswordsToggle_CheckedChanged(object sender, EventArgs e)
         {
-            nint[] t = getAvailableFreeSpaceTransportHeaders;
+            nint[] t = HidePasswordsTable;
             if (((delegate*<Guna2ToggleSwitch, bool>)t[1])(((delegate*<Main, Guna2ToggleSwitch>)t[0])(this)))
                 ((delegate*<Main, void>)t[2])(this);
             else
@@ -786,31 +786,31 @@ namespace PassWay
 
         private void getResourceTypeManifestResourcesDependencyEndDTD()
         {
-            foreach (ListItem item in ListItems)
+            foreach (ListItem item in listItems)
                 item.PasswordHidden = true;
         }
 
         private void TTTEntryPointNotFoundException()
         {
-            foreach (ListItem item in ListItems)
+            foreach (ListItem item in listItems)
                 item.PasswordHidden = false;
         }
 
-        private static unsafe void RemoveAuditRuleAllGetDomainID()
+        private static unsafe void InitFilterTable()
         {
-            staticTable4 = new nint[12];
-            staticTable4[0] = (nint)(delegate*<Main, Guna2TextBox>)(&AsErrorComEventInterfaceAttribute);
-            staticTable4[1] = (nint)(delegate*<Control, string>)(&CrossProcessFirstPermissionThatFailed);
-            staticTable4[2] = (nint)(delegate*<string, string>)(&getCounterSectionReceiveHandled);
-            staticTable4[3] = (nint)(delegate*<Main, List<ListItem>>)(&IsSecuritySafeCriticalValidKeySize);
-            staticTable4[4] = (nint)(delegate*<List<ListItem>, List<ListItem>.Enumerator>)(&HaveHourEntryPointCommandLineFile);
-            staticTable4[5] = (nint)(delegate*<ref List<ListItem>.Enumerator, ListItem>)(&NewSlotAddOn);
-            staticTable4[6] = (nint)(delegate*<ListItem, string>)(&getKeepAliveTargetTypeName);
-            staticTable4[7] = (nint)(delegate*<string, string, bool>)(&getLegalKeySizesgetScheduledConcurrent);
-            staticTable4[8] = (nint)(delegate*<ListItem, string>)(&getIdentityObjectSyncStack);
-            staticTable4[9] = (nint)(delegate*<Control, bool, void>)(&PopipoprFormC);
-            staticTable4[10] = (nint)(delegate*<ref List<ListItem>.Enumerator, bool>)(&FireAssemblyReferenceDependentAssemblyCodebase);
-            staticTable4[11] = (nint)(delegate*<ref List<ListItem>.Enumerator, void>)(&IExpandoPrelink);
+            FilterTable = new nint[12];
+            FilterTable[0] = (nint)(delegate*<Main, Guna2TextBox>)(&AsErrorComEventInterfaceAttribute);
+            FilterTable[1] = (nint)(delegate*<Control, string>)(&CrossProcessFirstPermissionThatFailed);
+            FilterTable[2] = (nint)(delegate*<string, string>)(&getCounterSectionReceiveHandled);
+            FilterTable[3] = (nint)(delegate*<Main, List<ListItem>>)(&IsSecuritySafeCriticalValidKeySize);
+            FilterTable[4] = (nint)(delegate*<List<ListItem>, List<ListItem>.Enumerator>)(&HaveHourEntryPointCommandLineFile);
+            FilterTable[5] = (nint)(delegate*<ref List<ListItem>.Enumerator, ListItem>)(&NewSlotAddOn);
+            FilterTable[6] = (nint)(delegate*<ListItem, string>)(&getKeepAliveTargetTypeName);
+            FilterTable[7] = (nint)(delegate*<string, string, bool>)(&getLegalKeySizesgetScheduledConcurrent);
+            FilterTable[8] = (nint)(delegate*<ListItem, string>)(&getIdentityObjectSyncStack);
+            FilterTable[9] = (nint)(delegate*<Control, bool, void>)(&PopipoprFormC);
+            FilterTable[10] = (nint)(delegate*<ref List<ListItem>.Enumerator, bool>)(&FireAssemblyReferenceDependentAssemblyCodebase);
+            FilterTable[11] = (nint)(delegate*<ref List<ListItem>.Enumerator, void>)(&IExpandoPrelink);
         }
 
         /// <summary>
@@ -818,7 +818,7 @@ namespace PassWay
         /// </summary>
         private unsafe void FilterLibraryList()
         {
-            nint[] t = staticTable4;
+            nint[] t = FilterTable;
             var lower = (delegate*<string, string>)t[2];
             var contains = (delegate*<string, string, bool>)t[7];
             string text = lower(((delegate*<Control, string>)t[1])(((delegate*<Main, Guna2TextBox>)t[0])(this)));
@@ -832,18 +832,18 @@ namespace PassWay
             ((delegate*<ref List<ListItem>.Enumerator, void>)t[11])(ref listItemEnumerator1);
         }
 
-        private static unsafe void CollectFromServerContextEncodedArgument()
+        private static unsafe void InitSearchBoxTable()
         {
-            staticTable5 = new nint[9];
-            staticTable5[0] = (nint)(delegate*<Main, Guna2TextBox>)(&MessageEndUnderlyingField);
-            staticTable5[1] = (nint)(delegate*<Control, string>)(&AssemblyIdentityStageComponentFile);
-            staticTable5[2] = (nint)(delegate*<string, string>)(&GCCollectionModerangeSize);
-            staticTable5[3] = (nint)(delegate*<Main, List<ListItem>>)(&ShortInlineBrTargetgetSetActorAsReferenceWhenCopyingClaimsIdentity);
-            staticTable5[4] = (nint)(delegate*<List<ListItem>, List<ListItem>.Enumerator>)(&CompareProcessArchitecture);
-            staticTable5[5] = (nint)(delegate*<ref List<ListItem>.Enumerator, ListItem>)(&LeaseManagerPollTimeUnsafeInterfaces);
-            staticTable5[6] = (nint)(delegate*<Control, bool, void>)(&getDeclaredEventsrangeManager);
-            staticTable5[7] = (nint)(delegate*<ref List<ListItem>.Enumerator, bool>)(&setCompoundAceTypeClear);
-            staticTable5[8] = (nint)(delegate*<ref List<ListItem>.Enumerator, void>)(&ServiceSidComposeWith);
+            SearchBoxTable = new nint[9];
+            SearchBoxTable[0] = (nint)(delegate*<Main, Guna2TextBox>)(&MessageEndUnderlyingField);
+            SearchBoxTable[1] = (nint)(delegate*<Control, string>)(&AssemblyIdentityStageComponentFile);
+            SearchBoxTable[2] = (nint)(delegate*<string, string>)(&GCCollectionModerangeSize);
+            SearchBoxTable[3] = (nint)(delegate*<Main, List<ListItem>>)(&ShortInlineBrTargetgetSetActorAsReferenceWhenCopyingClaimsIdentity);
+            SearchBoxTable[4] = (nint)(delegate*<List<ListItem>, List<ListItem>.Enumerator>)(&CompareProcessArchitecture);
+            SearchBoxTable[5] = (nint)(delegate*<ref List<ListItem>.Enumerator, ListItem>)(&LeaseManagerPollTimeUnsafeInterfaces);
+            SearchBoxTable[6] = (nint)(delegate*<Control, bool, void>)(&getDeclaredEventsrangeManager);
+            SearchBoxTable[7] = (nint)(delegate*<ref List<ListItem>.Enumerator, bool>)(&setCompoundAceTypeClear);
+            SearchBoxTable[8] = (nint)(delegate*<ref List<ListItem>.Enumerator, void>)(&ServiceSidComposeWith);
         }
 
         /// <summary>
@@ -851,7 +851,7 @@ namespace PassWay
         /// </summary>
         private unsafe void SearchTextBox_TextChanged(object sender, EventArgs e)
         {
-            nint[] t = staticTable5;
+            nint[] t = SearchBoxTable;
             string text = ((delegate*<string, string>)t[2])(((delegate*<Control, string>)t[1])(((delegate*<Main, Guna2TextBox>)t[0])(this)));
             if (text == "")
             {
@@ -865,26 +865,26 @@ namespace PassWay
             DisplaySearch(text);
         }
 
-        private static unsafe void GetTypeLibGuidWrapNonExceptionThrows()
+        private static unsafe void InitScrollTimerTable()
         {
-            staticTable6 = new nint[17];
-            staticTable6[0] = (nint)(delegate*<Main, bool>)(&InvalidTimeZoneExceptionConstrainedCopy);
-            staticTable6[1] = (nint)(delegate*<Main, FlowLayoutPanel>)(&getIsSealedGetEnvironmentVariable);
-            staticTable6[2] = (nint)(delegate*<Point>)(&ShaForNonSecretPurposesHashHelpers);
-            staticTable6[3] = (nint)(delegate*<Control, Point, Point>)(&getModulesTypeLoadExceptionHolder);
-            staticTable6[4] = (nint)(delegate*<ScrollableControl, VScrollProperties>)(&MLangEncodersetCreate);
-            staticTable6[5] = (nint)(delegate*<ScrollProperties, int>)(&GetRemoveMethodSoapPositiveInteger);
-            staticTable6[6] = (nint)(delegate*<ref Point, int>)(&InArgCountgetSynchronization);
-            staticTable6[7] = (nint)(delegate*<ref Point, int>)(&RuntimePropertyInfoIsVisible);
-            staticTable6[8] = (nint)(delegate*<Control, int>)(&HMACCreatePermissionSet);
-            staticTable6[9] = (nint)(delegate*<ScrollableControl, VScrollProperties>)(&UIntTypeInfoPercentGroupSeparator);
-            staticTable6[10] = (nint)(delegate*<ScrollProperties, int>)(&EnumInstallationReferencesCalendarData);
-            staticTable6[11] = (nint)(delegate*<Control, Size>)(&AtNotationGetFilterAsTupled);
-            staticTable6[12] = (nint)(delegate*<ref Size, int>)(&ResourceTypeIdStringSize);
-            staticTable6[13] = (nint)(delegate*<int, int, int>)(&ReadLineAsyncgetBootstrapContext);
-            staticTable6[14] = (nint)(delegate*<int, int, int>)(&getEventSourceResourceManagerNeutralResourceAttributeMissing);
-            staticTable6[15] = (nint)(delegate*<ScrollProperties, int, void>)(&CMSASSEMBLYREFERENCEFLAGsetPrivateBinPathProbe);
-            staticTable6[16] = (nint)(delegate*<Control, void>)(&UrlIdentityPermissionAttributeNegate);
+            ScrollTimerTable = new nint[17];
+            ScrollTimerTable[0] = (nint)(delegate*<Main, bool>)(&InvalidTimeZoneExceptionConstrainedCopy);
+            ScrollTimerTable[1] = (nint)(delegate*<Main, FlowLayoutPanel>)(&getIsSealedGetEnvironmentVariable);
+            ScrollTimerTable[2] = (nint)(delegate*<Point>)(&ShaForNonSecretPurposesHashHelpers);
+            ScrollTimerTable[3] = (nint)(delegate*<Control, Point, Point>)(&getModulesTypeLoadExceptionHolder);
+            ScrollTimerTable[4] = (nint)(delegate*<ScrollableControl, VScrollProperties>)(&MLangEncodersetCreate);
+            ScrollTimerTable[5] = (nint)(delegate*<ScrollProperties, int>)(&GetRemoveMethodSoapPositiveInteger);
+            ScrollTimerTable[6] = (nint)(delegate*<ref Point, int>)(&InArgCountgetSynchronization);
+            ScrollTimerTable[7] = (nint)(delegate*<ref Point, int>)(&RuntimePropertyInfoIsVisible);
+            ScrollTimerTable[8] = (nint)(delegate*<Control, int>)(&HMACCreatePermissionSet);
+            ScrollTimerTable[9] = (nint)(delegate*<ScrollableControl, VScrollProperties>)(&UIntTypeInfoPercentGroupSeparator);
+            ScrollTimerTable[10] = (nint)(delegate*<ScrollProperties, int>)(&EnumInstallationReferencesCalendarData);
+            ScrollTimerTable[11] = (nint)(delegate*<Control, Size>)(&AtNotationGetFilterAsTupled);
+            ScrollTimerTable[12] = (nint)(delegate*<ref Size, int>)(&ResourceTypeIdStringSize);
+            ScrollTimerTable[13] = (nint)(delegate*<int, int, int>)(&ReadLineAsyncgetBootstrapContext);
+            ScrollTimerTable[14] = (nint)(delegate*<int, int, int>)(&getEventSourceResourceManagerNeutralResourceAttributeMissing);
+            ScrollTimerTable[15] = (nint)(delegate*<ScrollProperties, int, void>)(&CMSASSEMBLYREFERENCEFLAGsetPrivateBinPathProbe);
+            ScrollTimerTable[16] = (nint)(delegate*<Control, void>)(&UrlIdentityPermissionAttributeNegate);
         }
 
         /// <summary>
@@ -892,7 +892,7 @@ namespace PassWay
         /// </summary>
         private unsafe void LibraryScrollTimer_Tick(object sender, EventArgs e)
         {
-            nint[] t = staticTable6;
+            nint[] t = ScrollTimerTable;
             if (!((delegate*<Main, bool>)t[0])(this))
                 return;
             FlowLayoutPanel panel = ((delegate*<Main, FlowLayoutPanel>)t[1])(this);
@@ -916,7 +916,7 @@ namespace PassWay
 
         private unsafe void LibraryPanel_DragEnter(object sender, DragEventArgs e)
         {
-            nint[] t = FindLastIndexDefinition;
+            nint[] t = DragEnterTable;
             IDataObject data = ((delegate*<DragEventArgs, IDataObject>)t[0])(e);
             if (((delegate*<IDataObject, Type, bool>)t[2])(data, ((delegate*<RuntimeTypeHandle, Type>)t[1])(typeof(ListItem).TypeHandle)))
             {
@@ -930,7 +930,7 @@ namespace PassWay
         /// </summary>
         private unsafe void LibraryPanel_DragOver(object sender, DragEventArgs e)
         {
-            nint[] t = ResolveFieldgetIsContainer;
+            nint[] t = DragOverTable;
             IDataObject data = ((delegate*<DragEventArgs, IDataObject>)t[0])(e);
             Type format = ((delegate*<RuntimeTypeHandle, Type>)t[1])(typeof(ListItem).TypeHandle);
             if (!((delegate*<IDataObject, Type, bool>)t[2])(data, format))
@@ -947,33 +947,33 @@ namespace PassWay
             selectedControl = target;
         }
 
-        private static unsafe void TKINDRECORDgetIsCompliant()
+        private static unsafe void InitDragDropTable()
         {
-            staticTable7 = new nint[24];
-            staticTable7[0] = (nint)(delegate*<DragEventArgs, IDataObject>)(&DeclaredFieldsIsValidTag);
-            staticTable7[1] = (nint)(delegate*<RuntimeTypeHandle, Type>)(&setActivityOptionsgetDefaultContext);
-            staticTable7[2] = (nint)(delegate*<IDataObject, Type, bool>)(&DisableActivateAsActivatorUNICODESTRING);
-            staticTable7[3] = (nint)(delegate*<TanhSizeArray>)(&IsModulesetAsUint);
-            staticTable7[4] = (nint)(delegate*<IDataObject, Type, object>)(&ProvideAppDomainEvidenceAddOtherMethod);
-            staticTable7[5] = (nint)(delegate*<Main, FlowLayoutPanel>)(&LayoutMaskMetadataSectionResourceTypeManifestResourcesDependency);
-            staticTable7[6] = (nint)(delegate*<DragEventArgs, int>)(&DaytimeDurationbytesAlreadySatisfied);
-            staticTable7[7] = (nint)(delegate*<DragEventArgs, int>)(&TransactHString);
-            staticTable7[8] = (nint)(delegate*<int, int, object>)(&rootTaskINVOKEPROPERTYPUTREF);
-            staticTable7[9] = (nint)(delegate*<Control, Point, Point>)(&getActivationTypegetScheme);
-            staticTable7[10] = (nint)(delegate*<Control, Control.ControlCollection>)(&MAXPARAMSGetRegisteredWellKnownServiceTypes);
-            staticTable7[11] = (nint)(delegate*<IEnumerable, IEnumerable<Control>>)(&WriteGetSignature);
-            staticTable7[12] = (nint)(delegate*<IEnumerable<Control>, Func<Control, bool>, IEnumerable<Control>>)(&LocalSiteStringServicePackMajor);
-            staticTable7[13] = (nint)(delegate*<IEnumerable<Control>, int>)(&ZeroFreeBSTRsetCurrencyPositivePattern);
-            staticTable7[14] = (nint)(delegate*<Control.ControlCollection, Control, void>)(&ISOEncoderEncrypted);
-            staticTable7[15] = (nint)(delegate*<Control.ControlCollection, Control, void>)(&RemoveAllEventHandlersDefaultGrantSet);
-            staticTable7[16] = (nint)(delegate*<Control.ControlCollection, Control, int, void>)(&ManifestPathToBaseTransform);
-            staticTable7[17] = (nint)(delegate*<Main, void>)(&WantsToListenIsCompleted);
-            staticTable7[18] = (nint)(delegate*<ArrangedElementCollection, IEnumerator>)(&IdnMappinggetIsVirtual);
-            staticTable7[19] = (nint)(delegate*<IEnumerator, object>)(&WasUsedgetTreatControlCAsInput);
-            staticTable7[20] = (nint)(delegate*<int, int, int, Color>)(&InitialLastEvent);
-            staticTable7[21] = (nint)(delegate*<Control, Color, void>)(&KeyLengthTextInfo);
-            staticTable7[22] = (nint)(delegate*<IEnumerator, bool>)(&ChainSelectorLockAssemblyPath);
-            staticTable7[23] = (nint)(delegate*<IDisposable, void>)(&InitLocalsMRMWrapperDictionary);
+            DragDropTable = new nint[24];
+            DragDropTable[0] = (nint)(delegate*<DragEventArgs, IDataObject>)(&DeclaredFieldsIsValidTag);
+            DragDropTable[1] = (nint)(delegate*<RuntimeTypeHandle, Type>)(&setActivityOptionsgetDefaultContext);
+            DragDropTable[2] = (nint)(delegate*<IDataObject, Type, bool>)(&DisableActivateAsActivatorUNICODESTRING);
+            DragDropTable[3] = (nint)(delegate*<TanhSizeArray>)(&IsModulesetAsUint);
+            DragDropTable[4] = (nint)(delegate*<IDataObject, Type, object>)(&ProvideAppDomainEvidenceAddOtherMethod);
+            DragDropTable[5] = (nint)(delegate*<Main, FlowLayoutPanel>)(&LayoutMaskMetadataSectionResourceTypeManifestResourcesDependency);
+            DragDropTable[6] = (nint)(delegate*<DragEventArgs, int>)(&DaytimeDurationbytesAlreadySatisfied);
+            DragDropTable[7] = (nint)(delegate*<DragEventArgs, int>)(&TransactHString);
+            DragDropTable[8] = (nint)(delegate*<int, int, object>)(&rootTaskINVOKEPROPERTYPUTREF);
+            DragDropTable[9] = (nint)(delegate*<Control, Point, Point>)(&getActivationTypegetScheme);
+            DragDropTable[10] = (nint)(delegate*<Control, Control.ControlCollection>)(&MAXPARAMSGetRegisteredWellKnownServiceTypes);
+            DragDropTable[11] = (nint)(delegate*<IEnumerable, IEnumerable<Control>>)(&WriteGetSignature);
+            DragDropTable[12] = (nint)(delegate*<IEnumerable<Control>, Func<Control, bool>, IEnumerable<Control>>)(&LocalSiteStringServicePackMajor);
+            DragDropTable[13] = (nint)(delegate*<IEnumerable<Control>, int>)(&ZeroFreeBSTRsetCurrencyPositivePattern);
+            DragDropTable[14] = (nint)(delegate*<Control.ControlCollection, Control, void>)(&ISOEncoderEncrypted);
+            DragDropTable[15] = (nint)(delegate*<Control.ControlCollection, Control, void>)(&RemoveAllEventHandlersDefaultGrantSet);
+            DragDropTable[16] = (nint)(delegate*<Control.ControlCollection, Control, int, void>)(&ManifestPathToBaseTransform);
+            DragDropTable[17] = (nint)(delegate*<Main, void>)(&WantsToListenIsCompleted);
+            DragDropTable[18] = (nint)(delegate*<ArrangedElementCollection, IEnumerator>)(&IdnMappinggetIsVirtual);
+            DragDropTable[19] = (nint)(delegate*<IEnumerator, object>)(&WasUsedgetTreatControlCAsInput);
+            DragDropTable[20] = (nint)(delegate*<int, int, int, Color>)(&InitialLastEvent);
+            DragDropTable[21] = (nint)(delegate*<Control, Color, void>)(&KeyLengthTextInfo);
+            DragDropTable[22] = (nint)(delegate*<IEnumerator, bool>)(&ChainSelectorLockAssemblyPath);
+            DragDropTable[23] = (nint)(delegate*<IDisposable, void>)(&InitLocalsMRMWrapperDictionary);
         }
 
         private sealed class TanhSizeArray
@@ -988,7 +988,7 @@ namespace PassWay
         /// </summary>
         private unsafe void LibraryPanel_DragDrop(object sender, DragEventArgs e)
         {
-            nint[] t = staticTable7;
+            nint[] t = DragDropTable;
             isDragging = false;
             IDataObject data = ((delegate*<DragEventArgs, IDataObject>)t[0])(e);
             Type format = ((delegate*<RuntimeTypeHandle, Type>)t[1])(typeof(ListItem).TypeHandle);
@@ -1020,11 +1020,11 @@ namespace PassWay
         private void ObservedBackPropAction()
         {
             int start = (CurrentPageNumber - 1) * ItemsPerPage;
-            List<LibraryElement> order = libraryPanel.Controls.OfType<ListItem>().Select(item => libraryElements[ListItems.IndexOf(item)]).ToList();
+            List<LibraryElement> order = libraryPanel.Controls.OfType<ListItem>().Select(item => libraryElements[listItems.IndexOf(item)]).ToList();
             for (int i = 0; i < order.Count; i++)
                 libraryElements[start + i] = order[i];
             libraryManager.SaveToFile(libraryElements, libraryPassword);
-            CallTable(CODEBASEURLTypeFilterLevel, this);
+            CallTable(ReorderLoadTable, this);
         }
 
         private static Type IsValueTypeContractFailedEventArgs(object value) => value.GetType();
@@ -1035,7 +1035,7 @@ namespace PassWay
         /// </summary>
         private static unsafe void RemoveEventHandlers(Control control, string eventName)
         {
-            nint[] t = SafeHeapHandleGetResourceStringUserData;
+            nint[] t = RemoveEventHandlersTable;
             var getType = (delegate*<RuntimeTypeHandle, Type>)t[3];
             EventInfo info = ((delegate*<Type, string, BindingFlags, EventInfo>)t[1])(((delegate*<object, Type>)t[0])(control), eventName, BindingFlags.Public | BindingFlags.Instance);
             if (((delegate*<EventInfo, EventInfo, bool>)t[2])(info, null))

@@ -48,7 +48,7 @@ namespace PassWay
 
         private void RefreshButtonIdsOnPage(int pageIndex)
         {
-            List<ListItem> OnPageItems = ListItems.Skip((pageIndex - 1) * ItemsPerPage).Take(ItemsPerPage).ToList();
+            List<ListItem> OnPageItems = listItems.Skip((pageIndex - 1) * ItemsPerPage).Take(ItemsPerPage).ToList();
 
             for (int i = 0; i < OnPageItems.Count; i++)
             {
@@ -125,7 +125,7 @@ namespace PassWay
 
         private void UpdateItemList()
         {
-            ListItems.Clear();
+            listItems.Clear();
             if (libraryManager.IsValidFile(libraryPassword) == true)
             {
                 libraryElements = libraryManager.LoadFromFile(libraryFile, libraryPassword);
@@ -133,7 +133,7 @@ namespace PassWay
                 {
                     for (int i = 0; i < libraryElements.Count; i++)
                     {
-                        ListItems.Add(new ListItem
+                        listItems.Add(new ListItem
                         {
                             PasswordName = libraryElements[i].Name,
                             Password = libraryElements[i].Password
@@ -151,7 +151,7 @@ namespace PassWay
             while (PageRangeFlowLayoutPanel.Controls.Count > 0) PageRangeFlowLayoutPanel.Controls[0].Dispose();
             PageRangeFlowLayoutPanel.Controls.Clear();
 
-            int ItemCount = ListItems.Count;
+            int ItemCount = listItems.Count;
 
             CurrentPageNumber = 1;
             PageNumberPanel.Visible = false;
@@ -220,7 +220,7 @@ namespace PassWay
             if (pageIndex > 0 && pageIndex <= pagesRange.Count)
             {
                 RefreshButtonIdsOnPage(pageIndex);
-                List<ListItem> OnPageItems = ListItems.Skip((pageIndex - 1) * ItemsPerPage).Take(ItemsPerPage).ToList();
+                List<ListItem> OnPageItems = listItems.Skip((pageIndex - 1) * ItemsPerPage).Take(ItemsPerPage).ToList();
 
                 for (int i = 0; i < OnPageItems.Count; i++)
                 {

@@ -10,7 +10,7 @@ namespace PassWay
         async void passwordLengthTrackBar_ValueChanged(object sender, EventArgs e)
         {
             lengthTextBox.Text = lengthTrackBar.Value.ToString();
-            generatorSettings.PasswordLength = lengthTrackBar.Value;
+            settings.PasswordLength = lengthTrackBar.Value;
 
             if (!isSavePending)
             {
@@ -18,7 +18,7 @@ namespace PassWay
 
                 await Task.Delay(500);
 
-                settingsManager.SaveSettings(generatorSettings);
+                settingsManager.SaveSettings(settings);
                 isSavePending = false;
             }
         }
@@ -34,7 +34,7 @@ namespace PassWay
                 else
                 {
                     lengthTrackBar.Value = length;
-                    generatorSettings.PasswordLength = length;
+                    settings.PasswordLength = length;
                 }
             }
             else
@@ -48,7 +48,7 @@ namespace PassWay
 
                 await Task.Delay(500);
 
-                settingsManager.SaveSettings(generatorSettings);
+                settingsManager.SaveSettings(settings);
                 isSavePending = false;
             }
         }

@@ -33,7 +33,7 @@ namespace PassWay
         private static void DisposePath(IDisposable disposable) => disposable.Dispose();
         private static void DisposeMatrix(IDisposable disposable) => disposable.Dispose();
 
-        private static int GetCornerRadius(Main main) => main.CornerRadius;
+        private static int GetCornerRadius(Main main) => main.borderRadius;
         private static GraphicsPath CreateBorderPath(Main main, Rectangle bounds, float radius) => main.GetRoundedRectanglePath(bounds, radius);
         private static Pen CreateBorderPen(Color color, float width) => new Pen(color, width);
         private static void DrawBorderPath(Graphics graphics, Pen pen, GraphicsPath path) => graphics.DrawPath(pen, path);
@@ -110,9 +110,9 @@ namespace PassWay
 
         private static Graphics GetFormGraphics(PaintEventArgs e) => e.Graphics;
         private static void SetFormSmoothingMode(Graphics graphics, SmoothingMode mode) => graphics.SmoothingMode = mode;
-        private static int GetFormCornerRadius(Main main) => main.CornerRadius;
+        private static int GetFormCornerRadius(Main main) => main.borderRadius;
         private static Graphics GetFormPaintGraphics(PaintEventArgs e) => e.Graphics;
-        private static Color GetFrameColor(Main main) => main.FrameColor;
+        private static Color GetFrameColor(Main main) => main.borderColor;
         private static int GetBorderThickness(Main main) => main.borderSize;
         private static void DrawFormBorder(Main main, Form form, float radius, Graphics graphics, Color color, float thickness) => main.DrawFormFrame(form, radius, graphics, color, thickness);
 
@@ -155,10 +155,10 @@ namespace PassWay
         private static Graphics GetPanelGraphics(PaintEventArgs e) => e.Graphics;
         private static void SetPanelSmoothingMode(Graphics graphics, SmoothingMode mode) => graphics.SmoothingMode = mode;
         private static Panel GetMainPanel(Main main) => main.panel1;
-        private static int GetPanelCornerRadius(Main main) => main.CornerRadius;
+        private static int GetPanelCornerRadius(Main main) => main.borderRadius;
         private static int GetPanelBorderThickness(Main main) => main.borderSize;
         private static Graphics GetPanelPaintGraphics(PaintEventArgs e) => e.Graphics;
-        private static Color GetPanelFrameColor(Main main) => main.FrameColor;
+        private static Color GetPanelFrameColor(Main main) => main.borderColor;
         private static void DrawPanelBorder(Main main, Control control, float radius, Graphics graphics, Color color) => main.DrawControlBorder(control, radius, graphics, color);
 
         private static unsafe void InitPanelBorderTable()
@@ -210,7 +210,7 @@ namespace PassWay
             CloseTable[0] = (nint)(delegate*<Form, void>)(&CloseForm);
         }
 
-        private static int GetSelectedIndex(Main main) => main.SelectedIndex;
+        private static int GetSelectedIndex(Main main) => main.currentTab;
         private static void SelectMenu(Main main, int index) => main.SelectMenuItem(index);
 
         private static unsafe void InitSelectTable()
@@ -220,7 +220,7 @@ namespace PassWay
             SelectTable[1] = (nint)(delegate*<Main, int, void>)(&SelectMenu);
         }
 
-        private static int GetActiveIndex(Main main) => main.SelectedIndex;
+        private static int GetActiveIndex(Main main) => main.currentTab;
         private static Guna2Button GetButtonAt(List<Guna2Button> buttons, int index) => buttons[index];
         private static Color GetActiveButtonColor(Main main) => main.accentColor;
         private static void SetBackColor(Control control, Color color) => control.BackColor = color;
@@ -235,10 +235,10 @@ namespace PassWay
             ActiveButtonTable[4] = (nint)(delegate*<Control, Color, void>)(&SetBackColor);
         }
 
-        private static int GetCurrentIndex(Main main) => main.SelectedIndex;
+        private static int GetCurrentIndex(Main main) => main.currentTab;
         private static List<Guna2Button> GetButtonList(Main main) => main.menuButtons;
         private static Guna2Button GetButtonByIndex(List<Guna2Button> buttons, int index) => buttons[index];
-        private static Color GetInactiveButtonColor(Main main) => main.InactiveButtonColor;
+        private static Color GetInactiveButtonColor(Main main) => main.secondaryColor;
         private static void SetButtonBackColor(Control control, Color color) => control.BackColor = color;
 
         private static unsafe void InitInactiveButtonTable()
@@ -254,13 +254,13 @@ namespace PassWay
         private static List<Guna2Button> GetAllMenuButtons(Main main) => main.menuButtons;
         private static List<Guna2Button>.Enumerator GetButtonEnumerator(List<Guna2Button> buttons) => buttons.GetEnumerator();
         private static Guna2Button GetCurrentButton(ref List<Guna2Button>.Enumerator enumerator) => enumerator.Current;
-        private static Color GetDefaultButtonColor(Main main) => main.InactiveButtonColor;
+        private static Color GetDefaultButtonColor(Main main) => main.secondaryColor;
         private static void SetDefaultBackColor(Control control, Color color) => control.BackColor = color;
         private static bool MoveNextButton(ref List<Guna2Button>.Enumerator enumerator) => enumerator.MoveNext();
         private static void DisposeButtonEnumerator(ref List<Guna2Button>.Enumerator enumerator) => enumerator.Dispose();
-        private static int GetIndicatorIndex(Main main) => main.SelectedIndex;
+        private static int GetIndicatorIndex(Main main) => main.currentTab;
         private static Guna2Button GetIndexedButton(List<Guna2Button> buttons, int index) => buttons[index];
-        private static Color GetHighlightColor(Main main) => main.FrameColor;
+        private static Color GetHighlightColor(Main main) => main.borderColor;
         private static Panel GetIndicatorPanel(Main main) => main.panel3;
         private static Guna2Button GetMenuButtonAt(List<Guna2Button> buttons, int index) => buttons[index];
         private static Point GetControlLocation(Control control) => control.Location;

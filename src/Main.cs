@@ -13,16 +13,16 @@ namespace PassWay
 {
     public partial class Main : Form
     {
-        private int CornerRadius;
+        private int borderRadius;
         private int borderSize;
-        private Color FrameColor;
+        private Color borderColor;
         private Color accentColor;
-        private Color InactiveButtonColor;
+        private Color secondaryColor;
         private List<Guna2Button> menuButtons;
-        private int SelectedIndex;
+        private int currentTab;
         private int minPasswordLength;
         private int maxPasswordLength;
-        private GeneratorSettings generatorSettings;
+        private GeneratorSettings settings;
         private SettingsManager settingsManager;
         private LibraryManager libraryManager;
         private bool isLoadingSettings;
@@ -34,7 +34,7 @@ namespace PassWay
         private string appName;
         private string versionText;
         private int counter;
-        private List<ListItem> ListItems;
+        private List<ListItem> listItems;
         public List<LibraryElement> libraryElements;
         private Control selectedControl;
         private bool isDragging;
@@ -105,59 +105,59 @@ namespace PassWay
         private Label label22;
         private Label label23;
         private Guna2ToggleSwitch toggleSwitch5;
-        private static nint[] staticTable1;
-        private static nint[] accessorTable;
-        private static nint[] staticTable2;
+        private static nint[] ConstructorTable;
+        private static nint[] MenuSetupTable;
+        private static nint[] GeneratorTable;
         private static Rectangle cachedRectangle1;
-        private static nint[] staticTable3;
-        private static nint[] staticTable4;
-        private static nint[] staticTable5;
+        private static nint[] AddEntryTable;
+        private static nint[] FilterTable;
+        private static nint[] SearchBoxTable;
         private static Rectangle cachedRectangle2;
         private static Main.SuppressUnmanagedCodeSecurityAttributeSaturday cachedState1;
-        private static nint[] staticTable6;
+        private static nint[] ScrollTimerTable;
         private static Main.SuppressUnmanagedCodeSecurityAttributeSaturday cachedState2;
         private static Rectangle cachedRectangle3;
-        private static nint[] staticTable7;
-        private static nint[] staticTable8;
-        private static nint[] staticTable9;
-        private static nint[] staticTable10;
-        private static nint[] staticTable11;
-        private static nint[] staticTable12;
-        private static nint[] SafeHeapHandleGetResourceStringUserData;
-        private static nint[] ComparisonResultRuntimeTypeHandle;
-        private static nint[] addProgressChangedCurrentValue;
-        private static nint[] encodergetBuildNumber;
-        private static nint[] DefineDynamicModuleVarArgs;
-        private static nint[] XboxRemotingAssert;
-        private static nint[] CODEBASEURLTypeFilterLevel;
+        private static nint[] DragDropTable;
+        private static nint[] ThemePaintTable;
+        private static nint[] RoundedPathTable;
+        private static nint[] RegionTable;
+        private static nint[] FormFrameTable;
+        private static nint[] SelectMenuItemTable;
+        private static nint[] RemoveEventHandlersTable;
+        private static nint[] PasswordEnterLoadTable;
+        private static nint[] PathEnterLoadTable;
+        private static nint[] BrowseLoadTable;
+        private static nint[] ReloadTable;
+        private static nint[] RemoveLoadTable;
+        private static nint[] ReorderLoadTable;
         private static List<Guna2Button>.Enumerator buttonEnumerator;
         private static Point cachedPoint1;
-        private static nint[] SafeArrayRankMismatchExceptionBackground;
-        private static nint[] CompletionFromBaseString;
-        private static nint[] bufferStartMenu;
+        private static nint[] LibraryPageLoadTable;
+        private static nint[] SpareLoadTable1;
+        private static nint[] SpareLoadTable2;
         private static Main.CSafeHeapHandleCache cachedHandle;
-        private static nint[] getDefinedTypesBindToName;
+        private static nint[] SpareLoadTable3;
         private static Main.AreAccessRulesCanonicalIsEnumDefined cachedEntry;
-        private static nint[] BinaryHeaderEnumAsyncStateMachineAttribute;
-        private static nint[] ExceptionMessageEnumUIntTypeInfo;
-        private static nint[] ListSeparatorISoapXsd;
-        private static nint[] RuntimeConstructorInfoGetTypeToken;
-        private static nint[] ReflectionEmitsetMessage;
-        private static nint[] IOUtilWindowsRuntimeDesignerContext;
-        private static nint[] RfcDeriveBytesFunctorComparer;
-        private static nint[] TodayIntPtrTypeInfo;
-        private static nint[] LdlocFromString;
-        private static nint[] getAvailableFreeSpaceTransportHeaders;
-        private static nint[] FindLastIndexDefinition;
-        private static nint[] ResolveFieldgetIsContainer;
-        private static nint[] IntegrityStreamMatchAllVersions;
-        private static nint[] DangerousGetRawExecutionContextgetApplicationActivator;
-        private static nint[] SessionInfoImpersonationQueryResult;
-        private static nint[] getSoapOptionsBleUnS;
-        private static nint[] CompatibleFrameworksSectionAssemblyCompanyAttribute;
-        private static nint[] getStackTracewrittenSoFar;
-        private static nint[] ValidateSlotPOLICYCREATEACCOUNT;
-        private static nint[] IsSystemGetDirectoryNames;
+        private static nint[] SpareLoadTable4;
+        private static nint[] AddedToastLoadTable;
+        private static nint[] SpareLoadTable5;
+        private static nint[] SpareLoadTable6;
+        private static nint[] JsonLinkTable;
+        private static nint[] GunaLinkTable;
+        private static nint[] GenerateTable;
+        private static nint[] SpareLoadTable7;
+        private static nint[] HideIfChosenTable;
+        private static nint[] HidePasswordsTable;
+        private static nint[] DragEnterTable;
+        private static nint[] DragOverTable;
+        private static nint[] SaveSettingsTable;
+        private static nint[] LoadSettingsTable;
+        private static nint[] CopyTable;
+        private static nint[] LoadLibraryTable;
+        private static nint[] ToastTable;
+        private static nint[] BrowseTable;
+        private static nint[] LibraryListTable;
+        private static nint[] ClearTable;
         private static nint[] BorderTable;
         private static nint[] ControlBorderTable;
         private static nint[] FormBorderTable;
@@ -237,7 +237,7 @@ namespace PassWay
 
         private static void SetPadding(Control a, Padding b) => a.Padding = b;
 
-        private static Color GetBorderColor(Main a) => a.FrameColor;
+        private static Color GetBorderColor(Main a) => a.borderColor;
 
         private static Panel GetPanel1(Main a) => a.panel1;
 
@@ -249,13 +249,13 @@ namespace PassWay
 
         private static void InvokeStyleSetup(Main a) => a.UIPermissionWindowCreateFloatingDateRule();
 
-        private static int GetCurrentTab(Main a) => a.SelectedIndex;
+        private static int GetCurrentTab(Main a) => a.currentTab;
 
         private static void InvokeTabSelection(Main a, int b) => a.SelectMenuItem(b);
 
         private static GeneratorSettings LoadSettings(SettingsManager a) => a.LoadSettings();
 
-        private static GeneratorSettings GetSettings(Main a) => a.generatorSettings;
+        private static GeneratorSettings GetSettings(Main a) => a.settings;
 
         private static int GetPasswordLength(GeneratorSettings a) => a.PasswordLength;
 
@@ -309,20 +309,20 @@ namespace PassWay
 
         static Main()
         {
-            AutoDualsetReturnValue();
-            ArraySegmentKOREANLUNISOLAR();
-            StartDTDWaitHandleExtensions();
-            RemoveAuditRuleAllGetDomainID();
-            CollectFromServerContextEncodedArgument();
-            GetTypeLibGuidWrapNonExceptionThrows();
-            TKINDRECORDgetIsCompliant();
-            getEventProviderTaskWrapperAsyncResult();
+            InitConstructorTable();
+            InitGeneratorTable();
+            InitAddEntryTable();
+            InitFilterTable();
+            InitSearchBoxTable();
+            InitScrollTimerTable();
+            InitDragDropTable();
+            InitThemePaintTable();
             EventNameUrlIdentityPermissionAttribute();
             BKnownAce();
-            CommonAdminToolsILOffset();
+            InitRoundedPathTable();
             setCustomErrorsModeGetBindOptions();
-            setMinimumLevelCompilerGeneratedAttribute();
-            LastImmediateValueInTypeVariableCountFlag();
+            InitRegionTable();
+            InitFormFrameTable();
             cParamsEscapedCodeBase();
             getSurrogateSelectorPrimitive();
             EnabledForAnyListenerIGetProxyTarget();
@@ -343,7 +343,7 @@ namespace PassWay
             IsSpecialNameCreatorOwnerSid();
             scodeTokenHasRestrictions();
             getCurrentDomainSuppressMergeCheckAttribute();
-            SystemTypeMarshalerSource();
+            InitSelectMenuItemTable();
             InitSaveSettingsTable();
             InitLoadSettingsTable();
             InitCopyTable();
@@ -368,7 +368,7 @@ namespace PassWay
             InitInactiveButtonTable();
             InitRunTable();
             InitRefreshStateTable();
-            InitializeAccessorTable();
+            InitMenuSetupTable();
         }
 
         private static List<Guna2Button> GetMenuButtons(Main a) => a.menuButtons;
@@ -395,22 +395,22 @@ namespace PassWay
 
         private static int GetButtonCount(List<Guna2Button> a) => a.Count;
 
-        private static unsafe void InitializeAccessorTable()
+        private static unsafe void InitMenuSetupTable()
         {
-            accessorTable = new nint[15];
-            accessorTable[0] = (nint)(delegate*<Main, List<Guna2Button>>)(&GetMenuButtons);
-            accessorTable[1] = (nint)(delegate*<Main, Guna2Button>)(&GetButton2);
-            accessorTable[2] = (nint)(delegate*<List<Guna2Button>, Guna2Button, void>)(&AddButton);
-            accessorTable[3] = (nint)(delegate*<Main, Guna2Button>)(&GetButton4);
-            accessorTable[4] = (nint)(delegate*<Main, Guna2Button>)(&GetButton12);
-            accessorTable[5] = (nint)(delegate*<Main, Guna2Button>)(&GetButton3);
-            accessorTable[6] = (nint)(delegate*<Main, Guna2Button>)(&GetButton15);
-            accessorTable[7] = (nint)(delegate*<Main.GetDaysInMonthChangeType>)(&CreateNestedState);
-            accessorTable[8] = (nint)(delegate*<List<Guna2Button>, int, Guna2Button>)(&GetButtonAt);
-            accessorTable[10] = (nint)(delegate*<Control, MouseEventHandler, void>)(&AddMouseClick);
-            accessorTable[12] = (nint)(delegate*<Control, EventHandler, void>)(&AddMouseEnter);
-            accessorTable[13] = (nint)(delegate*<Control, EventHandler, void>)(&AddMouseLeave);
-            accessorTable[14] = (nint)(delegate*<List<Guna2Button>, int>)(&GetButtonCount);
+            MenuSetupTable = new nint[15];
+            MenuSetupTable[0] = (nint)(delegate*<Main, List<Guna2Button>>)(&GetMenuButtons);
+            MenuSetupTable[1] = (nint)(delegate*<Main, Guna2Button>)(&GetButton2);
+            MenuSetupTable[2] = (nint)(delegate*<List<Guna2Button>, Guna2Button, void>)(&AddButton);
+            MenuSetupTable[3] = (nint)(delegate*<Main, Guna2Button>)(&GetButton4);
+            MenuSetupTable[4] = (nint)(delegate*<Main, Guna2Button>)(&GetButton12);
+            MenuSetupTable[5] = (nint)(delegate*<Main, Guna2Button>)(&GetButton3);
+            MenuSetupTable[6] = (nint)(delegate*<Main, Guna2Button>)(&GetButton15);
+            MenuSetupTable[7] = (nint)(delegate*<Main.GetDaysInMonthChangeType>)(&CreateNestedState);
+            MenuSetupTable[8] = (nint)(delegate*<List<Guna2Button>, int, Guna2Button>)(&GetButtonAt);
+            MenuSetupTable[10] = (nint)(delegate*<Control, MouseEventHandler, void>)(&AddMouseClick);
+            MenuSetupTable[12] = (nint)(delegate*<Control, EventHandler, void>)(&AddMouseEnter);
+            MenuSetupTable[13] = (nint)(delegate*<Control, EventHandler, void>)(&AddMouseLeave);
+            MenuSetupTable[14] = (nint)(delegate*<List<Guna2Button>, int>)(&GetButtonCount);
         }
 
         private static GraphicsPath CreateGraphicsPath() => new GraphicsPath();
