@@ -15,46 +15,46 @@ namespace PassWay
 {
     public partial class Main : Form
     {
-        static EventInfo EnsureCurrentThreadHasQueueCopyFile(Type type, string name, BindingFlags flags) => type.GetEvent(name, flags);
+        static EventInfo GetEventInfo(Type type, string name, BindingFlags flags) => type.GetEvent(name, flags);
 
-        static bool RetargetableHistory(EventInfo left, EventInfo right) => left == right;
+        static bool EventInfosEqual(EventInfo left, EventInfo right) => left == right;
 
-        static Type DaylightDeltaIAPPIDAUTHORITYAREREFERENCESEQUALFLAGIGNOREVERSION(RuntimeTypeHandle handle) => System.Type.GetTypeFromHandle(handle);
+        static Type GetTypeFromHandle(RuntimeTypeHandle handle) => System.Type.GetTypeFromHandle(handle);
 
-        static PropertyInfo TransliteratedEnglishCMSENTRYPOINTFLAGCUSTOMUX(Type type, string name, BindingFlags flags) => type.GetProperty(name, flags);
+        static PropertyInfo GetPropertyInfo(Type type, string name, BindingFlags flags) => type.GetProperty(name, flags);
 
-        static bool DeploymentIdReadLineAsyncInternald(PropertyInfo left, PropertyInfo right) => left == right;
+        static bool PropertyInfosEqual(PropertyInfo left, PropertyInfo right) => left == right;
 
-        static object CMSASSEMBLYDEPLOYMENTFLAGDISALLOWURLACTIVATIONMAJORVERSION(PropertyInfo property, object target, object[] index) => property.GetValue(target, index);
+        static object GetPropertyValue(PropertyInfo property, object target, object[] index) => property.GetValue(target, index);
 
-        static string getDoNotAddrOfCspParentWindowHandleResourceTableMappingEntry(string left, string right) => left + right;
+        static string ConcatNames(string left, string right) => left + right;
 
-        static FieldInfo autoFlushDMN(Type type, string name, BindingFlags flags) => type.GetField(name, flags);
+        static FieldInfo GetFieldInfo(Type type, string name, BindingFlags flags) => type.GetField(name, flags);
 
-        static object CMSASSEMBLYREFERENCEDEPENDENTASSEMBLYFLAGPREREQUISITEGetUpperBound(FieldInfo field, object target) => field.GetValue(target);
+        static object GetFieldValue(FieldInfo field, object target) => field.GetValue(target);
 
-        static Delegate IsControlThreadTransferReceiveHandled(EventHandlerList list, object key) => list[key];
+        static Delegate GetHandlers(EventHandlerList list, object key) => list[key];
 
-        static void SymbolMethodLoadDriver(EventHandlerList list, object key, Delegate handler) => list.RemoveHandler(key, handler);
+        static void RemoveHandlers(EventHandlerList list, object key, Delegate handler) => list.RemoveHandler(key, handler);
 
         static unsafe void getCurrentDomainSuppressMergeCheckAttribute()
         {
             RemoveEventHandlersTable = new nint[12];
-            RemoveEventHandlersTable[0] = (nint)(delegate *managed<object, Type>)(&IsValueTypeContractFailedEventArgs);
-            RemoveEventHandlersTable[1] = (nint)(delegate *managed<Type, String, BindingFlags, EventInfo>)(&EnsureCurrentThreadHasQueueCopyFile);
-            RemoveEventHandlersTable[2] = (nint)(delegate *managed<EventInfo, EventInfo, Boolean>)(&RetargetableHistory);
-            RemoveEventHandlersTable[3] = (nint)(delegate *managed<RuntimeTypeHandle, Type>)(&DaylightDeltaIAPPIDAUTHORITYAREREFERENCESEQUALFLAGIGNOREVERSION);
-            RemoveEventHandlersTable[4] = (nint)(delegate *managed<Type, String, BindingFlags, PropertyInfo>)(&TransliteratedEnglishCMSENTRYPOINTFLAGCUSTOMUX);
-            RemoveEventHandlersTable[5] = (nint)(delegate *managed<PropertyInfo, PropertyInfo, Boolean>)(&DeploymentIdReadLineAsyncInternald);
-            RemoveEventHandlersTable[6] = (nint)(delegate *managed<PropertyInfo, Object, Object[], Object>)(&CMSASSEMBLYDEPLOYMENTFLAGDISALLOWURLACTIVATIONMAJORVERSION);
-            RemoveEventHandlersTable[7] = (nint)(delegate *managed<String, String, String>)(&getDoNotAddrOfCspParentWindowHandleResourceTableMappingEntry);
-            RemoveEventHandlersTable[8] = (nint)(delegate *managed<Type, String, BindingFlags, FieldInfo>)(&autoFlushDMN);
-            RemoveEventHandlersTable[9] = (nint)(delegate *managed<FieldInfo, Object, Object>)(&CMSASSEMBLYREFERENCEDEPENDENTASSEMBLYFLAGPREREQUISITEGetUpperBound);
-            RemoveEventHandlersTable[10] = (nint)(delegate *managed<EventHandlerList, Object, Delegate>)(&IsControlThreadTransferReceiveHandled);
-            RemoveEventHandlersTable[11] = (nint)(delegate *managed<EventHandlerList, Object, Delegate, void>)(&SymbolMethodLoadDriver);
+            RemoveEventHandlersTable[0] = (nint)(delegate *managed<object, Type>)(&GetObjectType);
+            RemoveEventHandlersTable[1] = (nint)(delegate *managed<Type, String, BindingFlags, EventInfo>)(&GetEventInfo);
+            RemoveEventHandlersTable[2] = (nint)(delegate *managed<EventInfo, EventInfo, Boolean>)(&EventInfosEqual);
+            RemoveEventHandlersTable[3] = (nint)(delegate *managed<RuntimeTypeHandle, Type>)(&GetTypeFromHandle);
+            RemoveEventHandlersTable[4] = (nint)(delegate *managed<Type, String, BindingFlags, PropertyInfo>)(&GetPropertyInfo);
+            RemoveEventHandlersTable[5] = (nint)(delegate *managed<PropertyInfo, PropertyInfo, Boolean>)(&PropertyInfosEqual);
+            RemoveEventHandlersTable[6] = (nint)(delegate *managed<PropertyInfo, Object, Object[], Object>)(&GetPropertyValue);
+            RemoveEventHandlersTable[7] = (nint)(delegate *managed<String, String, String>)(&ConcatNames);
+            RemoveEventHandlersTable[8] = (nint)(delegate *managed<Type, String, BindingFlags, FieldInfo>)(&GetFieldInfo);
+            RemoveEventHandlersTable[9] = (nint)(delegate *managed<FieldInfo, Object, Object>)(&GetFieldValue);
+            RemoveEventHandlersTable[10] = (nint)(delegate *managed<EventHandlerList, Object, Delegate>)(&GetHandlers);
+            RemoveEventHandlersTable[11] = (nint)(delegate *managed<EventHandlerList, Object, Delegate, void>)(&RemoveHandlers);
         }
 
-        static void getEvidencegetNumberLock(Main LongLine) => LongLine.getTaggetProcessorCount();
+        static void getEvidencegetNumberLock(Main main) => main.LoadLibrary();
 
         static unsafe void scodeTokenHasRestrictions()
         {
@@ -62,7 +62,7 @@ namespace PassWay
             PasswordEnterLoadTable[0] = (nint)(delegate *managed<Main, void>)(&getEvidencegetNumberLock);
         }
 
-        static void KeywordsSameDomain(Main LongLine) => LongLine.getTaggetProcessorCount();
+        static void KeywordsSameDomain(Main main) => main.LoadLibrary();
 
         static unsafe void IsSpecialNameCreatorOwnerSid()
         {
@@ -70,7 +70,7 @@ namespace PassWay
             PathEnterLoadTable[0] = (nint)(delegate *managed<Main, void>)(&KeywordsSameDomain);
         }
 
-        static void SynchronizedQueuevmTpInitialized(Main LongLine) => LongLine.getTaggetProcessorCount();
+        static void SynchronizedQueuevmTpInitialized(Main main) => main.LoadLibrary();
 
         static unsafe void DynamicILInfoHeaderVersionNumber()
         {
@@ -78,7 +78,7 @@ namespace PassWay
             BrowseLoadTable[0] = (nint)(delegate *managed<Main, void>)(&SynchronizedQueuevmTpInitialized);
         }
 
-        static void EnableJITcompileTrackinggetAceQualifier(Main LongLine) => LongLine.getTaggetProcessorCount();
+        static void EnableJITcompileTrackinggetAceQualifier(Main main) => main.LoadLibrary();
 
         static unsafe void ContainedInAnotherAssemblygetCurrentCultureIgnoreCase()
         {
@@ -86,7 +86,7 @@ namespace PassWay
             ReloadTable[0] = (nint)(delegate *managed<Main, void>)(&EnableJITcompileTrackinggetAceQualifier);
         }
 
-        static void BaseNameDynamicSecurityMethodAttribute(Main LongLine) => LongLine.getTaggetProcessorCount();
+        static void BaseNameDynamicSecurityMethodAttribute(Main main) => main.LoadLibrary();
 
         static unsafe void StindRefgetid()
         {
@@ -94,7 +94,7 @@ namespace PassWay
             RemoveLoadTable[0] = (nint)(delegate *managed<Main, void>)(&BaseNameDynamicSecurityMethodAttribute);
         }
 
-        static void DateTimeOffsetTypeInfoIVectorViewToIBindableVectorViewAdapter(Main LongLine) => LongLine.getTaggetProcessorCount();
+        static void DateTimeOffsetTypeInfoIVectorViewToIBindableVectorViewAdapter(Main main) => main.LoadLibrary();
 
         static unsafe void BootstrapContextVARFLAGS()
         {
@@ -102,7 +102,7 @@ namespace PassWay
             ReorderLoadTable[0] = (nint)(delegate *managed<Main, void>)(&DateTimeOffsetTypeInfoIVectorViewToIBindableVectorViewAdapter);
         }
 
-        static void SignalAndWaitGet(Main LongLine) => LongLine.getTaggetProcessorCount();
+        static void SignalAndWaitGet(Main main) => main.LoadLibrary();
 
         static unsafe void BgtUnSCoClass()
         {
@@ -110,7 +110,7 @@ namespace PassWay
             LibraryPageLoadTable[0] = (nint)(delegate *managed<Main, void>)(&SignalAndWaitGet);
         }
 
-        static void GetRawConstantValueIsValidAttributeValue(Main LongLine) => LongLine.getTaggetProcessorCount();
+        static void GetRawConstantValueIsValidAttributeValue(Main main) => main.LoadLibrary();
 
         static unsafe void CategoryMembershipDataAngle()
         {
@@ -118,7 +118,7 @@ namespace PassWay
             SpareLoadTable1[0] = (nint)(delegate *managed<Main, void>)(&GetRawConstantValueIsValidAttributeValue);
         }
 
-        static void ServicePackContains(Main LongLine) => LongLine.getTaggetProcessorCount();
+        static void ServicePackContains(Main main) => main.LoadLibrary();
 
         static unsafe void AddSurrogateSurname()
         {
@@ -126,7 +126,7 @@ namespace PassWay
             SpareLoadTable2[0] = (nint)(delegate *managed<Main, void>)(&ServicePackContains);
         }
 
-        static void BodyNameLPTStr(Main LongLine) => LongLine.getTaggetProcessorCount();
+        static void BodyNameLPTStr(Main main) => main.LoadLibrary();
 
         static unsafe void FixedSizeArrayListFDispatchable()
         {
@@ -134,7 +134,7 @@ namespace PassWay
             SpareLoadTable3[0] = (nint)(delegate *managed<Main, void>)(&BodyNameLPTStr);
         }
 
-        static void TYPEFLAGFDUALParallelForReplicatingTask(Main LongLine) => LongLine.getTaggetProcessorCount();
+        static void TYPEFLAGFDUALParallelForReplicatingTask(Main main) => main.LoadLibrary();
 
         static unsafe void RemotingTypeCachedDatagetBufferWidth()
         {
@@ -142,18 +142,18 @@ namespace PassWay
             SpareLoadTable4[0] = (nint)(delegate *managed<Main, void>)(&TYPEFLAGFDUALParallelForReplicatingTask);
         }
 
-        static void getAlgorithmgetSynchronizationContext(Main LongLine, ToastType length, string CIEntryPointOpenCondition) => LongLine.ShowToast(length, CIEntryPointOpenCondition);
+        static void ShowAddedToast(Main main, ToastType type, string message) => main.ShowToast(type, message);
 
-        static void StdCallNotifyEventCallback(Main LongLine) => LongLine.getTaggetProcessorCount();
+        static void LoadAfterAdd(Main main) => main.LoadLibrary();
 
         static unsafe void forkJoinContextIDUsagePatterns()
         {
             AddedToastLoadTable = new nint[2];
-            AddedToastLoadTable[0] = (nint)(delegate *managed<Main, ToastType, string, void>)(&getAlgorithmgetSynchronizationContext);
-            AddedToastLoadTable[1] = (nint)(delegate *managed<Main, void>)(&StdCallNotifyEventCallback);
+            AddedToastLoadTable[0] = (nint)(delegate *managed<Main, ToastType, string, void>)(&ShowAddedToast);
+            AddedToastLoadTable[1] = (nint)(delegate *managed<Main, void>)(&LoadAfterAdd);
         }
 
-        static void TCEAdapterGeneratorsetParameter(Main LongLine) => LongLine.getTaggetProcessorCount();
+        static void TCEAdapterGeneratorsetParameter(Main main) => main.LoadLibrary();
 
         static unsafe void CreateSHAActivatedClientTypeEntry()
         {
@@ -161,7 +161,7 @@ namespace PassWay
             SpareLoadTable5[0] = (nint)(delegate *managed<Main, void>)(&TCEAdapterGeneratorsetParameter);
         }
 
-        static void MyComputerAsUnknown(Main LongLine) => LongLine.getTaggetProcessorCount();
+        static void MyComputerAsUnknown(Main main) => main.LoadLibrary();
 
         static unsafe void HomeAccountControllersSid()
         {
@@ -169,20 +169,20 @@ namespace PassWay
             SpareLoadTable6[0] = (nint)(delegate *managed<Main, void>)(&MyComputerAsUnknown);
         }
 
-        static ProcessStartInfo MissingMemberExceptionThrow() => new ProcessStartInfo();
+        static ProcessStartInfo CreateJsonLinkStartInfo() => new ProcessStartInfo();
 
-        static void InvokeMembergetStartOffset(ProcessStartInfo startInfo, string target) => startInfo.FileName = target;
+        static void SetJsonLinkFileName(ProcessStartInfo startInfo, string target) => startInfo.FileName = target;
 
-        static void GetBinaryFormMacro(ProcessStartInfo startInfo, bool useShell) => startInfo.UseShellExecute = useShell;
+        static void SetJsonLinkUseShellExecute(ProcessStartInfo startInfo, bool useShell) => startInfo.UseShellExecute = useShell;
 
         static Process SinkProviderEntrySkipSecurityChecks(ProcessStartInfo startInfo) => Process.Start(startInfo);
 
         static unsafe void IdentityAuthorityGetSourceRange()
         {
             JsonLinkTable = new nint[4];
-            JsonLinkTable[0] = (nint)(delegate *managed<ProcessStartInfo>)(&MissingMemberExceptionThrow);
-            JsonLinkTable[1] = (nint)(delegate *managed<ProcessStartInfo, string, void>)(&InvokeMembergetStartOffset);
-            JsonLinkTable[2] = (nint)(delegate *managed<ProcessStartInfo, bool, void>)(&GetBinaryFormMacro);
+            JsonLinkTable[0] = (nint)(delegate *managed<ProcessStartInfo>)(&CreateJsonLinkStartInfo);
+            JsonLinkTable[1] = (nint)(delegate *managed<ProcessStartInfo, string, void>)(&SetJsonLinkFileName);
+            JsonLinkTable[2] = (nint)(delegate *managed<ProcessStartInfo, bool, void>)(&SetJsonLinkUseShellExecute);
             JsonLinkTable[3] = (nint)(delegate *managed<ProcessStartInfo, Process>)(&SinkProviderEntrySkipSecurityChecks);
         }
 
@@ -203,27 +203,27 @@ namespace PassWay
             GunaLinkTable[3] = (nint)(delegate *managed<ProcessStartInfo, Process>)(&ReturnValueInlinegetAddressKind);
         }
 
-        static GeneratorSettings ExpandEnvironmentVariablesLdvirtftn(Main form) => form.settings;
+        static GeneratorSettings GetSettingsForLength(Main form) => form.settings;
 
-        static int IsPrivateCreateFiles(GeneratorSettings settings) => settings.PasswordLength;
+        static int GetLengthSetting(GeneratorSettings settings) => settings.PasswordLength;
 
-        static string OperatingSystemLoop(Main LongLine, int password) => LongLine.NodeKeyValueEnumeratorMemberTypes(password);
+        static string CallGeneratePassword(Main main, int length) => main.GeneratePassword(length);
 
         static Guna2TextBox ThreadStartCurrentCulture(Main form) => form.textBox1;
 
-        static void NOTIFCONVERTWARNINGNotOnFaulted(Control control, string text) => control.Text = text;
+        static void SetGeneratedPassword(Control control, string text) => control.Text = text;
 
         static unsafe void EnabledForAnyListenerIGetProxyTarget()
         {
             GenerateTable = new nint[5];
-            GenerateTable[0] = (nint)(delegate *managed<Main, GeneratorSettings>)(&ExpandEnvironmentVariablesLdvirtftn);
-            GenerateTable[1] = (nint)(delegate *managed<GeneratorSettings, int>)(&IsPrivateCreateFiles);
-            GenerateTable[2] = (nint)(delegate *managed<Main, int, string>)(&OperatingSystemLoop);
+            GenerateTable[0] = (nint)(delegate *managed<Main, GeneratorSettings>)(&GetSettingsForLength);
+            GenerateTable[1] = (nint)(delegate *managed<GeneratorSettings, int>)(&GetLengthSetting);
+            GenerateTable[2] = (nint)(delegate *managed<Main, int, string>)(&CallGeneratePassword);
             GenerateTable[3] = (nint)(delegate *managed<Main, Guna2TextBox>)(&ThreadStartCurrentCulture);
-            GenerateTable[4] = (nint)(delegate *managed<Control, string, void>)(&NOTIFCONVERTWARNINGNotOnFaulted);
+            GenerateTable[4] = (nint)(delegate *managed<Control, string, void>)(&SetGeneratedPassword);
         }
 
-        static void setXmlTypeNamespaceMETHODSTOSKIP(Main LongLine) => LongLine.getTaggetProcessorCount();
+        static void setXmlTypeNamespaceMETHODSTOSKIP(Main main) => main.LoadLibrary();
 
         static unsafe void getSurrogateSelectorPrimitive()
         {
@@ -231,16 +231,16 @@ namespace PassWay
             SpareLoadTable7[0] = (nint)(delegate *managed<Main, void>)(&setXmlTypeNamespaceMETHODSTOSKIP);
         }
 
-        static Guna2ToggleSwitch RandomNumberGeneratorIndexerGetDelegate(Main form) => form.toggleSwitch5;
+        static Guna2ToggleSwitch GetHidePasswordsToggle(Main form) => form.toggleSwitch5;
 
         static bool TimeZoneInformationGetCompareInfo(Guna2ToggleSwitch toggle) => toggle.Checked;
 
-        static void TokenImpersonationgetInvariantCultureIgnoreCase(Main LongLine) => LongLine.getResourceTypeManifestResourcesDependencyEndDTD();
+        static void TokenImpersonationgetInvariantCultureIgnoreCase(Main main) => main.HidePasswords();
 
         static unsafe void cParamsEscapedCodeBase()
         {
             HideIfChosenTable = new nint[3];
-            HideIfChosenTable[0] = (nint)(delegate *managed<Main, Guna2ToggleSwitch>)(&RandomNumberGeneratorIndexerGetDelegate);
+            HideIfChosenTable[0] = (nint)(delegate *managed<Main, Guna2ToggleSwitch>)(&GetHidePasswordsToggle);
             HideIfChosenTable[1] = (nint)(delegate *managed<Guna2ToggleSwitch, bool>)(&TimeZoneInformationGetCompareInfo);
             HideIfChosenTable[2] = (nint)(delegate *managed<Main, void>)(&TokenImpersonationgetInvariantCultureIgnoreCase);
         }
@@ -267,7 +267,7 @@ namespace PassWay
 
         static bool FireAssemblyReferenceDependentAssemblyCodebase(ref List<ListItem>.Enumerator enumerator) => enumerator.MoveNext();
 
-        static void IExpandoPrelink(ref List<ListItem>.Enumerator GetLocationLocationChanged) => GetLocationLocationChanged.Dispose();
+        static void IExpandoPrelink(ref List<ListItem>.Enumerator enumerator) => enumerator.Dispose();
 
         static Guna2TextBox MessageEndUnderlyingField(Main form) => form.searchTextBox;
 
@@ -285,23 +285,23 @@ namespace PassWay
 
         static bool setCompoundAceTypeClear(ref List<ListItem>.Enumerator enumerator) => enumerator.MoveNext();
 
-        static void ServiceSidComposeWith(ref List<ListItem>.Enumerator GetLocationLocationChanged) => GetLocationLocationChanged.Dispose();
+        static void ServiceSidComposeWith(ref List<ListItem>.Enumerator enumerator) => enumerator.Dispose();
 
         static Guna2ToggleSwitch LargestWindowHeightEventLogClassic(Main form) => form.toggleSwitch5;
 
-        static bool AccessControlActionsModeInvalidEscape(Guna2ToggleSwitch toggle) => toggle.Checked;
+        static bool IsHideChecked(Guna2ToggleSwitch toggle) => toggle.Checked;
 
-        static void DependentOSMetadataDescriptionAllButOverflow(Main LongLine) => LongLine.getResourceTypeManifestResourcesDependencyEndDTD();
+        static void DependentOSMetadataDescriptionAllButOverflow(Main main) => main.HidePasswords();
 
-        static void RuntimeConstructorInfoAlreadyInProgress(Main LongLine) => LongLine.TTTEntryPointNotFoundException();
+        static void CallShowPasswords(Main main) => main.ShowPasswords();
 
         static unsafe void setCustomErrorsModeGetBindOptions()
         {
             HidePasswordsTable = new nint[4];
             HidePasswordsTable[0] = (nint)(delegate *managed<Main, Guna2ToggleSwitch>)(&LargestWindowHeightEventLogClassic);
-            HidePasswordsTable[1] = (nint)(delegate *managed<Guna2ToggleSwitch, bool>)(&AccessControlActionsModeInvalidEscape);
+            HidePasswordsTable[1] = (nint)(delegate *managed<Guna2ToggleSwitch, bool>)(&IsHideChecked);
             HidePasswordsTable[2] = (nint)(delegate *managed<Main, void>)(&DependentOSMetadataDescriptionAllButOverflow);
-            HidePasswordsTable[3] = (nint)(delegate *managed<Main, void>)(&RuntimeConstructorInfoAlreadyInProgress);
+            HidePasswordsTable[3] = (nint)(delegate *managed<Main, void>)(&CallShowPasswords);
         }
 
         static bool InvalidTimeZoneExceptionConstrainedCopy(Main form) => form.isDragging;
@@ -338,65 +338,65 @@ namespace PassWay
 
         static void UrlIdentityPermissionAttributeNegate(Control control) => control.Invalidate();
 
-        static IDataObject CommonAceOpcodes(DragEventArgs args) => args.Data;
+        static IDataObject GetDragEnterData(DragEventArgs args) => args.Data;
 
         static Type GetVarDescTimer(RuntimeTypeHandle handle) => System.Type.GetTypeFromHandle(handle);
 
-        static bool ExecutionContextIsAssemblyNameSetExplicit(IDataObject data, Type format) => data.GetDataPresent(format);
+        static bool DragEnterDataPresent(IDataObject data, Type format) => data.GetDataPresent(format);
 
-        static void AppDomainSortingSetupInfoStoreAndDispatch(DragEventArgs args, DragDropEffects effect) => args.Effect = effect;
+        static void SetDragEffect(DragEventArgs args, DragDropEffects effect) => args.Effect = effect;
 
         static unsafe void BKnownAce()
         {
             DragEnterTable = new nint[4];
-            DragEnterTable[0] = (nint)(delegate *managed<DragEventArgs, IDataObject>)(&CommonAceOpcodes);
+            DragEnterTable[0] = (nint)(delegate *managed<DragEventArgs, IDataObject>)(&GetDragEnterData);
             DragEnterTable[1] = (nint)(delegate *managed<RuntimeTypeHandle, Type>)(&GetVarDescTimer);
-            DragEnterTable[2] = (nint)(delegate *managed<IDataObject, Type, bool>)(&ExecutionContextIsAssemblyNameSetExplicit);
-            DragEnterTable[3] = (nint)(delegate *managed<DragEventArgs, DragDropEffects, void>)(&AppDomainSortingSetupInfoStoreAndDispatch);
+            DragEnterTable[2] = (nint)(delegate *managed<IDataObject, Type, bool>)(&DragEnterDataPresent);
+            DragEnterTable[3] = (nint)(delegate *managed<DragEventArgs, DragDropEffects, void>)(&SetDragEffect);
         }
 
         static IDataObject MaximumAgeUnitIFormatterConverter(DragEventArgs args) => args.Data;
 
-        static Type AddXmlAttributeContainsValue(RuntimeTypeHandle handle) => System.Type.GetTypeFromHandle(handle);
+        static Type GetDragOverType(RuntimeTypeHandle handle) => System.Type.GetTypeFromHandle(handle);
 
         static bool GetUnderlyingTypeQueueDebugView(IDataObject data, Type format) => data.GetDataPresent(format);
 
-        static FlowLayoutPanel readLenInlineBrTarget(Main form) => form.libraryPanel;
+        static FlowLayoutPanel GetDragOverPanel(Main form) => form.libraryPanel;
 
-        static int NoBufferingClientChannelSinkStack(DragEventArgs args) => args.X;
+        static int GetDragOverX(DragEventArgs args) => args.X;
 
-        static int TypeNameParsergetDeviceClaims(DragEventArgs args) => args.Y;
+        static int GetDragOverY(DragEventArgs args) => args.Y;
 
-        static object IntegerIdsFixedAddressValueTypeAttribute(int X, int Y) => new Point(X, Y);
+        static object CreateDragOverPoint(int X, int Y) => new Point(X, Y);
 
-        static Point StructuralEqualityComparergetDenySetInstance(Control control, Point point) => control.PointToClient(point);
+        static Point DragOverPointToClient(Control control, Point point) => control.PointToClient(point);
 
-        static Control GetTypeKindTakeOwnership(Control control, Point point) => control.GetChildAtPoint(point);
+        static Control GetChildAtPoint(Control control, Point point) => control.GetChildAtPoint(point);
 
-        static Control opBitwiseOrcoreNewLine(Main form) => form.selectedControl;
+        static Control GetSelectedControl(Main form) => form.selectedControl;
 
-        static System.Drawing.Color WorkStealingQueueTypeLimitingDeserializationBinder(int Red, int Green, int Blue) => Color.FromArgb(Red, Green, Blue);
+        static System.Drawing.Color CreateHighlightColor(int Red, int Green, int Blue) => Color.FromArgb(Red, Green, Blue);
 
-        static void DependentOSDataRuntimeAssembly(Control control, System.Drawing.Color color) => control.BackColor = color;
+        static void SetHighlightBackColor(Control control, System.Drawing.Color color) => control.BackColor = color;
 
-        static object IsLowSurrogateInvalidOperationEmptyQueue(IDataObject data, Type format) => data.GetData(format);
+        static object GetDraggedItem(IDataObject data, Type format) => data.GetData(format);
 
         static unsafe void EventNameUrlIdentityPermissionAttribute()
         {
             DragOverTable = new nint[13];
             DragOverTable[0] = (nint)(delegate *managed<DragEventArgs, IDataObject>)(&MaximumAgeUnitIFormatterConverter);
-            DragOverTable[1] = (nint)(delegate *managed<RuntimeTypeHandle, Type>)(&AddXmlAttributeContainsValue);
+            DragOverTable[1] = (nint)(delegate *managed<RuntimeTypeHandle, Type>)(&GetDragOverType);
             DragOverTable[2] = (nint)(delegate *managed<IDataObject, Type, bool>)(&GetUnderlyingTypeQueueDebugView);
-            DragOverTable[3] = (nint)(delegate *managed<Main, FlowLayoutPanel>)(&readLenInlineBrTarget);
-            DragOverTable[4] = (nint)(delegate *managed<DragEventArgs, int>)(&NoBufferingClientChannelSinkStack);
-            DragOverTable[5] = (nint)(delegate *managed<DragEventArgs, int>)(&TypeNameParsergetDeviceClaims);
-            DragOverTable[6] = (nint)(delegate *managed<int, int, object>)(&IntegerIdsFixedAddressValueTypeAttribute);
-            DragOverTable[7] = (nint)(delegate *managed<Control, Point, Point>)(&StructuralEqualityComparergetDenySetInstance);
-            DragOverTable[8] = (nint)(delegate *managed<Control, Point, Control>)(&GetTypeKindTakeOwnership);
-            DragOverTable[9] = (nint)(delegate *managed<Main, Control>)(&opBitwiseOrcoreNewLine);
-            DragOverTable[10] = (nint)(delegate *managed<int, int, int, System.Drawing.Color>)(&WorkStealingQueueTypeLimitingDeserializationBinder);
-            DragOverTable[11] = (nint)(delegate *managed<Control, System.Drawing.Color, void>)(&DependentOSDataRuntimeAssembly);
-            DragOverTable[12] = (nint)(delegate *managed<IDataObject, Type, object>)(&IsLowSurrogateInvalidOperationEmptyQueue);
+            DragOverTable[3] = (nint)(delegate *managed<Main, FlowLayoutPanel>)(&GetDragOverPanel);
+            DragOverTable[4] = (nint)(delegate *managed<DragEventArgs, int>)(&GetDragOverX);
+            DragOverTable[5] = (nint)(delegate *managed<DragEventArgs, int>)(&GetDragOverY);
+            DragOverTable[6] = (nint)(delegate *managed<int, int, object>)(&CreateDragOverPoint);
+            DragOverTable[7] = (nint)(delegate *managed<Control, Point, Point>)(&DragOverPointToClient);
+            DragOverTable[8] = (nint)(delegate *managed<Control, Point, Control>)(&GetChildAtPoint);
+            DragOverTable[9] = (nint)(delegate *managed<Main, Control>)(&GetSelectedControl);
+            DragOverTable[10] = (nint)(delegate *managed<int, int, int, System.Drawing.Color>)(&CreateHighlightColor);
+            DragOverTable[11] = (nint)(delegate *managed<Control, System.Drawing.Color, void>)(&SetHighlightBackColor);
+            DragOverTable[12] = (nint)(delegate *managed<IDataObject, Type, object>)(&GetDraggedItem);
         }
 
         static IDataObject DeclaredFieldsIsValidTag(DragEventArgs args) => args.Data;
@@ -405,7 +405,7 @@ namespace PassWay
 
         static bool DisableActivateAsActivatorUNICODESTRING(IDataObject data, Type format) => data.GetDataPresent(format);
 
-        static TanhSizeArray IsModulesetAsUint() => new TanhSizeArray();
+        static DropPosition IsModulesetAsUint() => new DropPosition();
 
         static object ProvideAppDomainEvidenceAddOtherMethod(IDataObject data, Type format) => data.GetData(format);
 
@@ -433,7 +433,7 @@ namespace PassWay
 
         static void ManifestPathToBaseTransform(Control.ControlCollection controls, Control control, int index) => controls.SetChildIndex(control, index);
 
-        static void WantsToListenIsCompleted(Main LongLine) => LongLine.ObservedBackPropAction();
+        static void WantsToListenIsCompleted(Main main) => main.SaveLibraryOrder();
 
         static System.Collections.IEnumerator IdnMappinggetIsVirtual(System.Windows.Forms.Layout.ArrangedElementCollection elements) => elements.GetEnumerator();
 

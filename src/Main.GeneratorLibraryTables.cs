@@ -85,15 +85,15 @@ namespace PassWay
 
         private static void ShowGeneratorToast(Main a, ToastType b, string c) => a.ShowToast(b, c);
 
-        private static string GetUppercaseChars(Main a) => a.uppercaseChars;
+        private static string GetUppercaseChars(Main a) => a.textValue1;
 
         private static string Concat(string a, string b) => a + b;
 
-        private static string GetLowercaseChars(Main a) => a.lowercaseChars;
+        private static string GetLowercaseChars(Main a) => a.textValue2;
 
-        private static string GetNumberChars(Main a) => a.numberChars;
+        private static string GetNumberChars(Main a) => a.textValue3;
 
-        private static string GetSymbolChars(Main a) => a.symbolChars;
+        private static string GetSymbolChars(Main a) => a.textValue4;
 
         private static int GetLength(string a) => a.Length;
 
@@ -142,7 +142,7 @@ namespace PassWay
             LoadLibraryTable[0] = (nint)(delegate* <Main, void>)&CallLoadLibrary;
         }
 
-        private static void CallLoadLibrary(Main a) => a.getTaggetProcessorCount();
+        private static void CallLoadLibrary(Main a) => a.LoadLibrary();
 
         private static unsafe void InitToastTable()
         {
@@ -186,7 +186,7 @@ namespace PassWay
             LibraryListTable = new nint[22];
             LibraryListTable[0] = (nint)(delegate* <Main, List<LibraryElement>>)&GetLibraryElements;
             LibraryListTable[1] = (nint)(delegate* <List<LibraryElement>, int>)&GetLibraryCount;
-            LibraryListTable[2] = (nint)(delegate* <getArrayValueDynamicPartitionerForIList>)&CreateClosure;
+            LibraryListTable[2] = (nint)(delegate* <EntryHandlers>)&CreateClosure;
             LibraryListTable[3] = (nint)(delegate* <Main, List<ListItem>>)&GetListItems;
             LibraryListTable[4] = (nint)(delegate* <ListItem>)&CreateListItem;
             LibraryListTable[5] = (nint)(delegate* <List<ListItem>, ListItem, void>)&AddListItem;
@@ -211,7 +211,7 @@ namespace PassWay
 
         private static int GetLibraryCount(List<LibraryElement> a) => a.Count;
 
-        private static getArrayValueDynamicPartitionerForIList CreateClosure() => new getArrayValueDynamicPartitionerForIList();
+        private static EntryHandlers CreateClosure() => new EntryHandlers();
 
         private static List<ListItem> GetListItems(Main a) => a.listItems;
 
@@ -284,7 +284,7 @@ namespace PassWay
 
         private static void ClearListItems(List<ListItem> a) => a.Clear();
 
-        private static GetByteGetRuntimeBaseDefinition CreateIndexHolder() => new GetByteGetRuntimeBaseDefinition();
+        private static NewEntryHandlers CreateIndexHolder() => new NewEntryHandlers();
 
         private static LibraryElement CreateLibraryElement() => new LibraryElement();
 
@@ -324,9 +324,9 @@ namespace PassWay
 
         private static void AddNewListItem(List<ListItem> a, ListItem b) => a.Add(b);
 
-        private static int GetIndexOf(GetByteGetRuntimeBaseDefinition a) => a.GetNextAssemblyCRMkeysNoFault;
+        private static int GetIndexOf(NewEntryHandlers a) => a.index;
 
-        private static void CallRemoveAt(Main a, int b) => a.arrayIndexTokenInformationClass(b);
+        private static void CallRemoveAt(Main a, int b) => a.RemoveEntry(b);
 
         private static void CallRefreshAfterRemove(Main a) => a.RefreshButtonIds();
     }

@@ -40,12 +40,12 @@ namespace PassWay
             borderSize = 2;
             minPasswordLength = 1;
             maxPasswordLength = 64;
-            uppercaseChars = "ABCDEFGHIJKLMNOPQRSTUVWXYZ";
-            lowercaseChars = "abcdefghijklmnopqrstuvwxyz";
-            numberChars = "0123456789";
-            symbolChars = "!@#$%^&*()-_=+[]{};:,.<>?/";
-            appName = "PassWay";
-            versionText = "version 1.0";
+            textValue1 = "ABCDEFGHIJKLMNOPQRSTUVWXYZ";
+            textValue2 = "abcdefghijklmnopqrstuvwxyz";
+            textValue3 = "0123456789";
+            textValue4 = "!@#$%^&*()-_=+[]{};:,.<>?/";
+            textValue5 = "PassWay";
+            textValue6 = "version 1.0";
             borderColor = ((delegate*<string, Color>)t[0])("#31B3FC");
             accentColor = ((delegate*<int, int, int, Color>)t[1])(58, 58, 88);
             secondaryColor = ((delegate*<int, int, int, Color>)t[1])(30, 30, 46);
@@ -100,8 +100,8 @@ namespace PassWay
             ConstructorTable[4] = (nint)(delegate*<SettingsManager>)(&CreateSettingsManager);
             ConstructorTable[5] = (nint)(delegate*<List<ListItem>>)(&CreateListItemList);
             ConstructorTable[6] = (nint)(delegate*<List<LibraryElement>>)(&CreateLibraryElementList);
-            ConstructorTable[7] = (nint)(delegate*<Main, string>)(&GetVersionText);
-            ConstructorTable[8] = (nint)(delegate*<Main, string>)(&GetAppName);
+            ConstructorTable[7] = (nint)(delegate*<Main, string>)(&GetTextValue6);
+            ConstructorTable[8] = (nint)(delegate*<Main, string>)(&GetTextValue5);
             ConstructorTable[9] = (nint)(delegate*<string, string, string, string>)(&Concat3);
             ConstructorTable[10] = (nint)(delegate*<Control, string, void>)(&SetControlText);
             ConstructorTable[11] = (nint)(delegate*<Main, LibraryManager>)(&CreateLibraryManager);
@@ -336,7 +336,7 @@ namespace PassWay
             ((delegate*<IDisposable, void>)t[8])(path);
         }
 
-        private void SoapOptionIObservable() => CallTable(RunTable, this);
+        private void RunUpdateState() => CallTable(RunTable, this);
 
         private static unsafe void CallTable(nint[] table, Main main) => ((delegate*<Main, void>)table[0])(main);
 
@@ -353,7 +353,7 @@ namespace PassWay
         /// <summary>
         /// Menu set-up: the menu buttons in their order, each with its click and hover handlers.
         /// </summary>
-        private unsafe void UIPermissionWindowCreateFloatingDateRule()
+        private unsafe void SetUpMenu()
         {
             nint[] t = MenuSetupTable;
             List<Guna2Button> buttons = ((delegate*<Main, List<Guna2Button>>)t[0])(this);
@@ -365,7 +365,7 @@ namespace PassWay
             add(buttons, ((delegate*<Main, Guna2Button>)t[6])(this));
             for (int i = 0; i < ((delegate*<List<Guna2Button>, int>)t[14])(buttons); i++)
             {
-                GetDaysInMonthChangeType state = ((delegate*<GetDaysInMonthChangeType>)t[7])();
+                MenuButtonHandlers state = ((delegate*<MenuButtonHandlers>)t[7])();
                 state.main = this;
                 state.index = i;
                 Guna2Button button = ((delegate*<List<Guna2Button>, int, Guna2Button>)t[8])(buttons, i);
@@ -375,7 +375,7 @@ namespace PassWay
             }
         }
 
-        private sealed class GetDaysInMonthChangeType
+        private sealed class MenuButtonHandlers
         {
             public Main main;
             public int index;
@@ -468,7 +468,7 @@ namespace PassWay
         /// <summary>
         /// Puts the character sets of the settings into the toggles, without saving them back.
         /// </summary>
-        private unsafe void LongPathHelperDriveInfo()
+        private unsafe void LoadCharacterSets()
         {
             nint[] t = LoadSettingsTable;
             isLoadingSettings = true;
@@ -491,7 +491,7 @@ namespace PassWay
         {
             settings = settingsManager.CreateDefaultSettings();
             settingsManager.SaveSettings(settings);
-            LongPathHelperDriveInfo();
+            LoadCharacterSets();
             lengthTrackBar.Value = settings.PasswordLength;
             lengthTextBox.Text = settings.PasswordLength.ToString();
             ShowToast(ToastType.Done, "Default settings restored.");
@@ -521,7 +521,7 @@ namespace PassWay
         /// <summary>
         /// A random password of the given length drawn from the chosen character sets; none chosen: an error toast and "".
         /// </summary>
-        private unsafe string NodeKeyValueEnumeratorMemberTypes(int length)
+        private unsafe string GeneratePassword(int length)
         {
             nint[] t = GeneratorTable;
             Random random = ((delegate*<Random>)t[0])();
@@ -589,7 +589,7 @@ namespace PassWay
         /// <summary>
         /// Loads the library again: the view cleared, then the entries of the file listed page by page.
         /// </summary>
-        private void getTaggetProcessorCount()
+        private void LoadLibrary()
         {
             ClearLibraryView();
             if (libraryManager.IsValidFile(libraryPassword))
@@ -641,7 +641,7 @@ namespace PassWay
             var addClick = (delegate*<Control, EventHandler, void>)t[18];
             for (int i = 0; i < ((delegate*<List<LibraryElement>, int>)t[1])(elements); i++)
             {
-                getArrayValueDynamicPartitionerForIList entry = ((delegate*<getArrayValueDynamicPartitionerForIList>)t[2])();
+                EntryHandlers entry = ((delegate*<EntryHandlers>)t[2])();
                 entry.main = this;
                 entry.index = i;
                 List<ListItem> items = ((delegate*<Main, List<ListItem>>)t[3])(this);
@@ -658,12 +658,12 @@ namespace PassWay
                 ((delegate*<Main, void>)t[21])(this);
         }
 
-        private sealed class getArrayValueDynamicPartitionerForIList
+        private sealed class EntryHandlers
         {
             public Main main;
             public int index;
 
-            public void Remove(object sender, EventArgs e) => main.arrayIndexTokenInformationClass(index);
+            public void Remove(object sender, EventArgs e) => main.RemoveEntry(index);
 
             public void Edit(object sender, EventArgs e) => main.EditEntry(index);
         }
@@ -683,7 +683,7 @@ namespace PassWay
             PasswordHidden.Checked = element.PasswordHidden;
         }
 
-        private void arrayIndexTokenInformationClass(int index)
+        private void RemoveEntry(int index)
         {
             libraryElements.RemoveAt(index);
             libraryManager.SaveToFile(libraryElements, libraryPassword);
@@ -693,7 +693,7 @@ namespace PassWay
         private static unsafe void InitAddEntryTable()
         {
             AddEntryTable = new nint[23];
-            AddEntryTable[0] = (nint)(delegate*<GetByteGetRuntimeBaseDefinition>)(&CreateIndexHolder);
+            AddEntryTable[0] = (nint)(delegate*<NewEntryHandlers>)(&CreateIndexHolder);
             AddEntryTable[1] = (nint)(delegate*<LibraryElement>)(&CreateLibraryElement);
             AddEntryTable[2] = (nint)(delegate*<LibraryElement, string, void>)(&SetElementName);
             AddEntryTable[3] = (nint)(delegate*<LibraryElement, string, void>)(&SetElementPassword);
@@ -713,7 +713,7 @@ namespace PassWay
             AddEntryTable[17] = (nint)(delegate*<Main, List<LibraryElement>>)(&GetElementsForAdd);
             AddEntryTable[18] = (nint)(delegate*<List<LibraryElement>, LibraryElement, void>)(&AddLibraryElement);
             AddEntryTable[19] = (nint)(delegate*<List<ListItem>, ListItem, void>)(&AddNewListItem);
-            AddEntryTable[20] = (nint)(delegate*<GetByteGetRuntimeBaseDefinition, int>)(&GetIndexOf);
+            AddEntryTable[20] = (nint)(delegate*<NewEntryHandlers, int>)(&GetIndexOf);
             AddEntryTable[21] = (nint)(delegate*<Main, int, void>)(&CallRemoveAt);
             AddEntryTable[22] = (nint)(delegate*<Main, void>)(&CallRefreshAfterRemove);
         }
@@ -729,7 +729,7 @@ namespace PassWay
                 return;
             }
             nint[] t = AddEntryTable;
-            GetByteGetRuntimeBaseDefinition holder = ((delegate*<GetByteGetRuntimeBaseDefinition>)t[0])();
+            NewEntryHandlers holder = ((delegate*<NewEntryHandlers>)t[0])();
             holder.main = this;
             LibraryElement element = ((delegate*<LibraryElement>)t[1])();
             ((delegate*<LibraryElement, string, void>)t[2])(element, textBox5.Text);
@@ -738,7 +738,7 @@ namespace PassWay
             ((delegate*<ListItem, string, void>)t[6])(item, ((delegate*<LibraryElement, string>)t[5])(element));
             ((delegate*<ListItem, string, void>)t[8])(item, ((delegate*<LibraryElement, string>)t[7])(element));
             List<ListItem> items = ((delegate*<Main, List<ListItem>>)t[9])(this);
-            holder.GetNextAssemblyCRMkeysNoFault = ((delegate*<List<ListItem>, int>)t[10])(items);
+            holder.index = ((delegate*<List<ListItem>, int>)t[10])(items);
             var addClick = (delegate*<Control, EventHandler, void>)t[12];
             addClick(((delegate*<ListItem, Guna2Button>)t[11])(item), holder.Remove);
             addClick(((delegate*<ListItem, Guna2Button>)t[13])(item), holder.Edit);
@@ -753,19 +753,19 @@ namespace PassWay
             ((delegate*<Main, void>)AddedToastLoadTable[1])(this);
         }
 
-        private sealed class GetByteGetRuntimeBaseDefinition
+        private sealed class NewEntryHandlers
         {
             public Main main;
-            public int GetNextAssemblyCRMkeysNoFault;
+            public int index;
 
             public unsafe void Remove(object sender, EventArgs e)
             {
                 nint[] t = AddEntryTable;
-                ((delegate*<Main, int, void>)t[21])(main, ((delegate*<GetByteGetRuntimeBaseDefinition, int>)t[20])(this));
+                ((delegate*<Main, int, void>)t[21])(main, ((delegate*<NewEntryHandlers, int>)t[20])(this));
                 ((delegate*<Main, void>)t[22])(main);
             }
 
-            public void Edit(object sender, EventArgs e) => main.EditEntry(GetNextAssemblyCRMkeysNoFault);
+            public void Edit(object sender, EventArgs e) => main.EditEntry(index);
         }
 
         private unsafe void HidePasswordsIfChosen()
@@ -784,13 +784,13 @@ namespace PassWay
                 ((delegate*<Main, void>)t[3])(this);
         }
 
-        private void getResourceTypeManifestResourcesDependencyEndDTD()
+        private void HidePasswords()
         {
             foreach (ListItem item in listItems)
                 item.PasswordHidden = true;
         }
 
-        private void TTTEntryPointNotFoundException()
+        private void ShowPasswords()
         {
             foreach (ListItem item in listItems)
                 item.PasswordHidden = false;
@@ -953,7 +953,7 @@ namespace PassWay
             DragDropTable[0] = (nint)(delegate*<DragEventArgs, IDataObject>)(&DeclaredFieldsIsValidTag);
             DragDropTable[1] = (nint)(delegate*<RuntimeTypeHandle, Type>)(&setActivityOptionsgetDefaultContext);
             DragDropTable[2] = (nint)(delegate*<IDataObject, Type, bool>)(&DisableActivateAsActivatorUNICODESTRING);
-            DragDropTable[3] = (nint)(delegate*<TanhSizeArray>)(&IsModulesetAsUint);
+            DragDropTable[3] = (nint)(delegate*<DropPosition>)(&IsModulesetAsUint);
             DragDropTable[4] = (nint)(delegate*<IDataObject, Type, object>)(&ProvideAppDomainEvidenceAddOtherMethod);
             DragDropTable[5] = (nint)(delegate*<Main, FlowLayoutPanel>)(&LayoutMaskMetadataSectionResourceTypeManifestResourcesDependency);
             DragDropTable[6] = (nint)(delegate*<DragEventArgs, int>)(&DaytimeDurationbytesAlreadySatisfied);
@@ -976,7 +976,7 @@ namespace PassWay
             DragDropTable[23] = (nint)(delegate*<IDisposable, void>)(&InitLocalsMRMWrapperDictionary);
         }
 
-        private sealed class TanhSizeArray
+        private sealed class DropPosition
         {
             public Point point;
 
@@ -994,7 +994,7 @@ namespace PassWay
             Type format = ((delegate*<RuntimeTypeHandle, Type>)t[1])(typeof(ListItem).TypeHandle);
             if (!((delegate*<IDataObject, Type, bool>)t[2])(data, format))
                 return;
-            TanhSizeArray drop = ((delegate*<TanhSizeArray>)t[3])();
+            DropPosition drop = ((delegate*<DropPosition>)t[3])();
             Control item = (Control)((delegate*<IDataObject, Type, object>)t[4])(data, format);
             FlowLayoutPanel panel = ((delegate*<Main, FlowLayoutPanel>)t[5])(this);
             drop.point = ((delegate*<Control, Point, Point>)t[9])(panel, (Point)((delegate*<int, int, object>)t[8])(((delegate*<DragEventArgs, int>)t[6])(e), ((delegate*<DragEventArgs, int>)t[7])(e)));
@@ -1017,7 +1017,7 @@ namespace PassWay
         /// <summary>
         /// Stores the order of the items on the page in libraryElements, saves it and loads the library again.
         /// </summary>
-        private void ObservedBackPropAction()
+        private void SaveLibraryOrder()
         {
             int start = (CurrentPageNumber - 1) * ItemsPerPage;
             List<LibraryElement> order = libraryPanel.Controls.OfType<ListItem>().Select(item => libraryElements[listItems.IndexOf(item)]).ToList();
@@ -1027,7 +1027,7 @@ namespace PassWay
             CallTable(ReorderLoadTable, this);
         }
 
-        private static Type IsValueTypeContractFailedEventArgs(object value) => value.GetType();
+        private static Type GetObjectType(object value) => value.GetType();
 
         /// <summary>
         /// Removes every handler of the control's event, through the private event list of Component
@@ -1085,14 +1085,14 @@ namespace PassWay
 
         #endregion
 
-        private void setTargetTypeNamematch()
+        private void SetUpLibrary()
         {
             openFileDialog.CheckFileExists = false;
             libraryPanel.AllowDrop = true;
         }
 
         // The types of Main.cs's static fields cachedState1, cachedState2, cachedHandle and cachedEntry.
-        private sealed class SuppressUnmanagedCodeSecurityAttributeSaturday
+        private sealed class CachedState
         {
         }
 

@@ -211,7 +211,7 @@ namespace PassWay
 
                         if (Convert.ToInt32(entryN.Number) == pageIndex)
                         {
-                            numberButton.FillColor = Color.FromArgb(49, 179, 252);
+                            numberButton.FillColor = borderColor;
                         }
                     }
                 }

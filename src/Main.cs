@@ -27,12 +27,12 @@ namespace PassWay
         private LibraryManager libraryManager;
         private bool isLoadingSettings;
         private bool isSavePending;
-        private string uppercaseChars;
-        private string lowercaseChars;
-        private string numberChars;
-        private string symbolChars;
-        private string appName;
-        private string versionText;
+        private string textValue1;
+        private string textValue2;
+        private string textValue3;
+        private string textValue4;
+        private string textValue5;
+        private string textValue6;
         private int counter;
         private List<ListItem> listItems;
         public List<LibraryElement> libraryElements;
@@ -113,9 +113,9 @@ namespace PassWay
         private static nint[] FilterTable;
         private static nint[] SearchBoxTable;
         private static Rectangle cachedRectangle2;
-        private static Main.SuppressUnmanagedCodeSecurityAttributeSaturday cachedState1;
+        private static Main.CachedState cachedState1;
         private static nint[] ScrollTimerTable;
-        private static Main.SuppressUnmanagedCodeSecurityAttributeSaturday cachedState2;
+        private static Main.CachedState cachedState2;
         private static Rectangle cachedRectangle3;
         private static nint[] DragDropTable;
         private static nint[] ThemePaintTable;
@@ -219,9 +219,9 @@ namespace PassWay
 
         private static List<LibraryElement> CreateLibraryElementList() => new List<LibraryElement>();
 
-        private static string GetVersionText(Main a) => a.versionText;
+        private static string GetTextValue6(Main a) => a.textValue6;
 
-        private static string GetAppName(Main a) => a.appName;
+        private static string GetTextValue5(Main a) => a.textValue5;
 
         private static string Concat3(string a, string b, string c) => a + b + c;
 
@@ -247,7 +247,7 @@ namespace PassWay
 
         private static void UpdateControlStyles(Main a) => a.UpdateStyles();
 
-        private static void InvokeStyleSetup(Main a) => a.UIPermissionWindowCreateFloatingDateRule();
+        private static void InvokeStyleSetup(Main a) => a.SetUpMenu();
 
         private static int GetCurrentTab(Main a) => a.currentTab;
 
@@ -285,9 +285,9 @@ namespace PassWay
 
         private static void SetTrackBarValue(Guna2TrackBar a, int b) => a.Value = b;
 
-        private static void InvokeRefresh1(Main a) => a.LongPathHelperDriveInfo();
+        private static void InvokeRefresh1(Main a) => a.LoadCharacterSets();
 
-        private static void InvokeRefresh2(Main a) => a.SoapOptionIObservable();
+        private static void InvokeRefresh2(Main a) => a.RunUpdateState();
 
         private static Label GetLabel20(Main a) => a.label20;
 
@@ -305,7 +305,7 @@ namespace PassWay
 
         private static void SetAutoScroll(ScrollableControl a, bool b) => a.AutoScroll = b;
 
-        private static void InvokeLibrarySetup(Main a) => a.setTargetTypeNamematch();
+        private static void InvokeLibrarySetup(Main a) => a.SetUpLibrary();
 
         static Main()
         {
@@ -385,7 +385,7 @@ namespace PassWay
 
         private static Guna2Button GetButton15(Main a) => a.button15;
 
-        private static Main.GetDaysInMonthChangeType CreateNestedState() => new Main.GetDaysInMonthChangeType();
+        private static Main.MenuButtonHandlers CreateNestedState() => new Main.MenuButtonHandlers();
 
         private static void AddMouseClick(Control a, MouseEventHandler b) => a.MouseClick += b;
 
@@ -405,7 +405,7 @@ namespace PassWay
             MenuSetupTable[4] = (nint)(delegate*<Main, Guna2Button>)(&GetButton12);
             MenuSetupTable[5] = (nint)(delegate*<Main, Guna2Button>)(&GetButton3);
             MenuSetupTable[6] = (nint)(delegate*<Main, Guna2Button>)(&GetButton15);
-            MenuSetupTable[7] = (nint)(delegate*<Main.GetDaysInMonthChangeType>)(&CreateNestedState);
+            MenuSetupTable[7] = (nint)(delegate*<Main.MenuButtonHandlers>)(&CreateNestedState);
             MenuSetupTable[8] = (nint)(delegate*<List<Guna2Button>, int, Guna2Button>)(&GetButtonAt);
             MenuSetupTable[10] = (nint)(delegate*<Control, MouseEventHandler, void>)(&AddMouseClick);
             MenuSetupTable[12] = (nint)(delegate*<Control, EventHandler, void>)(&AddMouseEnter);
