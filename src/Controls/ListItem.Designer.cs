@@ -17,8 +17,8 @@ namespace PassWay.Controls
 
         public string Password
         {
-            get { return UserName; }
-            set { UserName = value; PasswordHidden = passwordHidden; }
+            get { return ItemPassword; }
+            set { ItemPassword = value; PasswordHidden = passwordHidden; }
         }
 
         /// <summary>
@@ -30,7 +30,7 @@ namespace PassWay.Controls
             set
             {
                 passwordHidden = value;
-                userNameLabel.Text = value ? new string('•', (UserName ?? "").Length) : UserName;
+                userNameLabel.Text = value ? new string('•', (ItemPassword ?? "").Length) : ItemPassword;
             }
         }
 

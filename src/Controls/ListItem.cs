@@ -11,7 +11,7 @@ namespace PassWay.Controls
         private Color selectedColor;
 
         private string ItemName;
-        private string UserName;
+        private string ItemPassword;
 
         private IContainer components;
         private Label nameLabel;
@@ -33,7 +33,7 @@ namespace PassWay.Controls
             this.selectedColor = selectedColor;
 
             ItemName = newName;
-            UserName = userName;
+            ItemPassword = userName;
         }
     }
 }
