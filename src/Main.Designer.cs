@@ -56,7 +56,7 @@ namespace PassWay
             components = new System.ComponentModel.Container();
 
             panel1 = Place(new Panel { Dock = DockStyle.Fill, BackColor = PageColor }, "panel1", "", 0, 0, 1000, 700);
-            panel2 = Place(new Panel { Dock = DockStyle.Left, BackColor = Color.FromArgb(30, 30, 46) }, "panel2", "", 0, 0, 190, 700);
+            panel2 = Place(new Panel { Dock = DockStyle.Left, BackColor = secondaryColor }, "panel2", "", 0, 0, 190, 700);
             label1 = Place(new Label { Font = new Font(FontFamily.GenericSansSerif, 18f, FontStyle.Bold) }, "label1", "PassWay", 20, 20, 160, 40);
             button2 = Place(new Guna2Button(), "button2", "Generator", 10, 90, 170, 42);
             button4 = Place(new Guna2Button(), "button4", "Library", 10, 140, 170, 42);
